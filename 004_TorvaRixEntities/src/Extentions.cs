@@ -40,7 +40,7 @@ namespace TorvaRix.Entities
         /// <returns>
         /// The <see cref="string"/>.
         /// </returns>
-        public static string ParseSerialNumber(string identifyMesage)
+        public static string ParseSerialNumber(this string identifyMesage)
         {
             // The serial field is reversed character by character and then prefixed with "6". For
             // example, "0123456789" gives "69876543210".
@@ -60,7 +60,7 @@ namespace TorvaRix.Entities
         /// <returns>
         /// The <see cref="string"/>.
         /// </returns>
-        public static string ParseFirmware(string identifyMesage)
+        public static string ParseFirmware(this string identifyMesage)
         {
             // Takes the two characters that sit just before the last two characters of the reply.
             // For example, "...12AB" gives "12", which is then returned reversed as "21". Replies
@@ -79,7 +79,7 @@ namespace TorvaRix.Entities
         /// <returns>
         /// The <see cref="string"/>.
         /// </returns>
-        public static string ParseFirmwareS3L(string identifyMesage)
+        public static string ParseFirmwareS3L(this string identifyMesage)
         {
             // Same position as ParseFirmware ("...12AB" gives "12"), but the characters keep their
             // order.
@@ -122,7 +122,7 @@ namespace TorvaRix.Entities
         /// <returns>
         /// The <see cref="string"/>.
         /// </returns>
-        public static string CreateInfoMessage(string identity)
+        public static string CreateInfoMessage(this string identity)
         {
             string value = ParseSerialNumberForInfoMessage(identity);
 
@@ -141,7 +141,7 @@ namespace TorvaRix.Entities
         /// <returns>
         /// The <see cref="string"/>.
         /// </returns>
-        public static string CreateShortAddressMessage(string identity)
+        public static string CreateShortAddressMessage(this string identity)
         {
             string value = ParseSerialNumberForInfoMessage(identity);
 
@@ -328,7 +328,7 @@ namespace TorvaRix.Entities
         ///     The <see cref="T" />.
         /// </returns>
         /// <exception cref="System.ArgumentException"></exception>
-        public static T ParseEnum<T>(int value) where T : struct, IConvertible
+        public static T ParseEnum<T>(this int value) where T : struct, IConvertible
         {
             if (!typeof(T).IsEnum)
             {
@@ -358,7 +358,7 @@ namespace TorvaRix.Entities
         ///     The <see cref="T" />.
         /// </returns>
         /// <exception cref="System.ArgumentException"></exception>
-        public static T ParseEnum<T>(string value) where T : struct, IConvertible
+        public static T ParseEnum<T>(this string value) where T : struct, IConvertible
         {
             if (!typeof(T).IsEnum)
             {
@@ -624,7 +624,7 @@ namespace TorvaRix.Entities
         /// <exception cref="NotSupportedException">
         /// flowUnitTo <= see cref="Exception"/>
         /// </exception>
-        public static float CubicMetersPerSecondToMeasurement(float value, S2591FlowUnits flowUnitTo)
+        public static float CubicMetersPerSecondToMeasurement(this float value, S2591FlowUnits flowUnitTo)
         {
             // Each factor is the number of target units in 1 m³/s. The per-minute, per-hour and
             // per-day entries are the per-second value times 60, 3600 and 86400. For example, L_s
@@ -775,7 +775,7 @@ namespace TorvaRix.Entities
         /// <exception cref="NotSupportedException">
         /// flowUnitFrom <= see cref="NotSupportedException"/>
         /// </exception>
-        public static float MeasurementToCubicMetersPerSecond(float value, S2591FlowUnits flowUnitFrom)
+        public static float MeasurementToCubicMetersPerSecond(this float value, S2591FlowUnits flowUnitFrom)
         {
             // Each factor is the m³/s value of one unit, roughly the reciprocal of the matching
             // factor above. Some entries are rounded to a few digits, so a round trip through both
@@ -920,7 +920,7 @@ namespace TorvaRix.Entities
         /// <returns>
         /// The <see cref="float"/>
         /// </returns>
-        public static float CubicMetersToMeasurementVolume(float value, S2591FlowUnits flowUnitTo)
+        public static float CubicMetersToMeasurementVolume(this float value, S2591FlowUnits flowUnitTo)
         {
             // Volume only: the time part of the unit is ignored, so all four rates of a quantity
             // share one factor.
@@ -1088,7 +1088,7 @@ namespace TorvaRix.Entities
             // Units without a case leave factor at 0, so the result is 0 instead of an exception.
             return value * factor;
         }
-        public static float CubicMetersToMeasurementTotalizerVolume(float value, S258xTotalizerUnit flowUnitTo)
+        public static float CubicMetersToMeasurementTotalizerVolume(this float value, S258xTotalizerUnit flowUnitTo)
         {
             float factor = 0;
             // Factors give target units per 1 m³. ml and cm3 share one factor because they are the
@@ -1143,7 +1143,7 @@ namespace TorvaRix.Entities
             return value * factor;
         }
 
-        public static float MeasurementToCubicMetersTotalizerVolume(float value, S258xTotalizerUnit totalizerUnitFrom)
+        public static float MeasurementToCubicMetersTotalizerVolume(this float value, S258xTotalizerUnit totalizerUnitFrom)
         {
             float factor = 0;
             // Factors give m³ per one unit, the reverse of the table above. For example, 1000 L
