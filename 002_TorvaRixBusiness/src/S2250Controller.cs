@@ -157,7 +157,7 @@ namespace TorvaRix.Business
                     sensor.SetPoint4mA = sp4.PSIInFeet(sensor.SpecificGravity);
                     sensor.SetPoint20mA = sp20.PSIInFeet(sensor.SpecificGravity);
                     break;
-                case HydrostaticLevelUnit.Centemeters:
+                case HydrostaticLevelUnit.Centimeters:
                     sensor.SetPoint4mA = sp4.PSIInCentemeters(sensor.SpecificGravity);
                     sensor.SetPoint20mA = sp20.PSIInCentemeters(sensor.SpecificGravity);
                     break;
@@ -178,7 +178,7 @@ namespace TorvaRix.Business
         /// item must not be null: its unit and specific gravity drive the conversion. logChannel is
         /// not used here.
         /// </summary>
-        public override LogMessage Log(S2250 item, LogChannel logChannel = LogChannel.Main)
+        public override LogMessage Log(S2250 item, LogChannel logChannel = LogChannel.Primary)
         {
             S3LStateMachineReset();
             string v;
@@ -214,7 +214,7 @@ namespace TorvaRix.Business
                 case HydrostaticLevelUnit.Feet:
                     readingConverted = reading.PSIInFeet(item.SpecificGravity);
                     break;
-                case HydrostaticLevelUnit.Centemeters:
+                case HydrostaticLevelUnit.Centimeters:
                     readingConverted = reading.PSIInCentemeters(item.SpecificGravity);
                     break;
                 case HydrostaticLevelUnit.Meters:
@@ -237,7 +237,7 @@ namespace TorvaRix.Business
         /// </summary>
         private float Read4mA(S2250 sensor)
         {
-            int divider = sensor.PressureSensorType == PressureSensorType.Inches10 ? 1000 : 100;
+            int divider = sensor.PressureSensorType == PressureSensorType.U ? 1000 : 100;
             S3LMessage response = ReadEEprom(lsb4mA);
             byte lsb = response.RxData[5];
             response = ReadEEprom(msb4mA);
@@ -249,7 +249,7 @@ namespace TorvaRix.Business
 
         private float Read20mA(S2250 sensor)
         {
-            int divider = sensor.PressureSensorType == PressureSensorType.Inches10 ? 1000 : 100;
+            int divider = sensor.PressureSensorType == PressureSensorType.U ? 1000 : 100;
             S3LMessage response = ReadEEprom(lsb20mA);
             byte lsb = response.RxData[5];
             response = ReadEEprom(msb20mA);
@@ -268,7 +268,7 @@ namespace TorvaRix.Business
         private void Write4mA(S2250 sensor)
         {
             float compareValue = SensorValueToPSI(sensor.SetPoint4mA, sensor.HydrostaticLevelUnit, sensor.SpecificGravity);
-            int divider = sensor.PressureSensorType == PressureSensorType.Inches10 ? 1000 : 100;
+            int divider = sensor.PressureSensorType == PressureSensorType.U ? 1000 : 100;
             int psiValue = (int)(compareValue * divider);
             byte[] inBytes = BitConverter.GetBytes(psiValue);
             logger.Debug("Write4mA PSI Value: {0}", psiValue);
@@ -280,7 +280,7 @@ namespace TorvaRix.Business
         private void Write20mA(S2250 sensor)
         {
             float compareValue = SensorValueToPSI(sensor.SetPoint20mA, sensor.HydrostaticLevelUnit, sensor.SpecificGravity);
-            int divider = sensor.PressureSensorType == PressureSensorType.Inches10 ? 1000 : 100;
+            int divider = sensor.PressureSensorType == PressureSensorType.U ? 1000 : 100;
             int psiValue = (int)(compareValue * divider);
             byte[] inBytes = BitConverter.GetBytes(psiValue);
             logger.Debug("Write20mA PSI Value: {0}", psiValue);
@@ -313,15 +313,15 @@ namespace TorvaRix.Business
 
             if (result == 250)
             {
-                return PressureSensorType.PSI250;
+                return PressureSensorType.H;
             }
             if (result == 50)
             {
-                return PressureSensorType.PSI50;
+                return PressureSensorType.L;
             }
             if (result == 10)
             {
-                return PressureSensorType.Inches10;
+                return PressureSensorType.U;
             }
 
             throw new ArgumentException("Could not determine sensor type.");
@@ -339,7 +339,7 @@ namespace TorvaRix.Business
                     return convertedValue.InchesInPSI(specificGravity);
                 case HydrostaticLevelUnit.Feet:
                     return convertedValue.FeetInPSI(specificGravity);
-                case HydrostaticLevelUnit.Centemeters:
+                case HydrostaticLevelUnit.Centimeters:
                     return convertedValue.CentemetersInPSI(specificGravity);
                 case HydrostaticLevelUnit.Meters:
                     return convertedValue.MetersInPSI(specificGravity);

@@ -113,7 +113,7 @@ namespace TorvaRix.Business
             // they stay in Celsius whatever unit is reported.
             S2350 sensor = item == null ? new S2350() : item;        
             TempratureUnit tu = sensor.TempratureUnit;
-            sensor.TempratureUnit = TempratureUnit.Celcius;
+            sensor.TempratureUnit = TempratureUnit.Celsius;
             sensor.SerialNumber = v.ParseSerialNumber();
 
             //4.	Set the following for unit type:
@@ -137,7 +137,7 @@ namespace TorvaRix.Business
         /// item must not be null. The reading is taken as Celsius and converted only when
         /// Fahrenheit is requested.
         /// </summary>
-        public override LogMessage Log(S2350 item, LogChannel logChannel = LogChannel.Main)
+        public override LogMessage Log(S2350 item, LogChannel logChannel = LogChannel.Primary)
         {
             S3LStateMachineReset();
             string v;

@@ -68,7 +68,7 @@ namespace TorvaRix.Business
             // not converted, so SetPoint4mA and SetPoint20mA must already be in PSI. If an
             // exception is thrown in between, the unit stays psi.
             PressureEngineeringUnit pu = sensor.PressureEngineeringUnit;
-            sensor.PressureEngineeringUnit = PressureEngineeringUnit.psi;
+            sensor.PressureEngineeringUnit = PressureEngineeringUnit.PSI;
             //3.	Set the following for unit type:
             //Flow or Air – CF 41
             //All others – CF 55
@@ -116,7 +116,7 @@ namespace TorvaRix.Business
             // The unit is switched to psi and later restored, but the returned set points stay PSI
             // values whatever unit is restored.
             PressureEngineeringUnit pu = sensor.PressureEngineeringUnit;
-            sensor.PressureEngineeringUnit = PressureEngineeringUnit.psi;
+            sensor.PressureEngineeringUnit = PressureEngineeringUnit.PSI;
             sensor.SerialNumber = v.ParseSerialNumber();
 
             //6.	Set the following for unit type:
@@ -136,7 +136,7 @@ namespace TorvaRix.Business
             return sensor;
         }
 
-        public override LogMessage Log(S2450 item, LogChannel logChannel = LogChannel.Main)
+        public override LogMessage Log(S2450 item, LogChannel logChannel = LogChannel.Primary)
         {
             S3LStateMachineReset();
 
@@ -171,7 +171,7 @@ namespace TorvaRix.Business
                 case PressureEngineeringUnit.Bar:
                     readingConverted = reading.PSItoBAR();
                     break;
-                case PressureEngineeringUnit.psi:
+                case PressureEngineeringUnit.PSI:
                     readingConverted = reading;
                     break;
                 default:
@@ -186,7 +186,7 @@ namespace TorvaRix.Business
 
         private float Read4mA(S2450 sensor)
         {
-            int divider = sensor.PressureSensorType == PressureSensorType.Inches10 ? 1000 : 100;
+            int divider = sensor.PressureSensorType == PressureSensorType.U ? 1000 : 100;
             S3LMessage response = ReadEEprom(lsb4mA);
             byte lsb = response.RxData[5];
             response = ReadEEprom(msb4mA);
@@ -199,7 +199,7 @@ namespace TorvaRix.Business
 
         private float Read20mA(S2450 sensor)
         {
-            int divider = sensor.PressureSensorType == PressureSensorType.Inches10 ? 1000 : 100;
+            int divider = sensor.PressureSensorType == PressureSensorType.U ? 1000 : 100;
             S3LMessage response = ReadEEprom(lsb20mA);
             byte lsb = response.RxData[5];
             response = ReadEEprom(msb20mA);
@@ -217,7 +217,7 @@ namespace TorvaRix.Business
         /// </summary>
         private void Write4mA(S2450 sensor)
         {
-            int divider = sensor.PressureSensorType == PressureSensorType.Inches10 ? 1000 : 100;
+            int divider = sensor.PressureSensorType == PressureSensorType.U ? 1000 : 100;
             byte[] inBytes = BitConverter.GetBytes((int)(sensor.SetPoint4mA * divider));
             WriteEEprom(lsb4mA, inBytes[0]);
             WriteEEprom(msb4mA, inBytes[1]);
@@ -225,7 +225,7 @@ namespace TorvaRix.Business
 
         private void Write20mA(S2450 sensor)
         {
-            int divider = sensor.PressureSensorType == PressureSensorType.Inches10 ? 1000 : 100;
+            int divider = sensor.PressureSensorType == PressureSensorType.U ? 1000 : 100;
             byte[] inBytes = BitConverter.GetBytes((int)(sensor.SetPoint20mA * divider));
             WriteEEprom(lsb20mA, inBytes[0]);
             WriteEEprom(msb20mA, inBytes[1]);
@@ -254,15 +254,15 @@ namespace TorvaRix.Business
 
             if (result == 250)
             {
-                return PressureSensorType.PSI250;
+                return PressureSensorType.H;
             }
             if (result == 50)
             {
-                return PressureSensorType.PSI50;
+                return PressureSensorType.L;
             }
             if (result == 10)
             {
-                return PressureSensorType.Inches10;
+                return PressureSensorType.U;
             }
 
             throw new ArgumentException("Could not determine sensor type.");

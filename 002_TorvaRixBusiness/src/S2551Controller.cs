@@ -247,7 +247,7 @@ namespace TorvaRix.Business
         /// </summary>
         /// <param name="item"></param>
         /// <param name="logChannel"></param>
-        public override LogMessage Log(S2551 item, LogChannel logChannel = LogChannel.Channel1)
+        public override LogMessage Log(S2551 item, LogChannel logChannel = LogChannel.Primary)
         {
             // This uses the same handshake as Read and Write, so a silent sensor throws before the
             // reading is requested.
@@ -333,9 +333,9 @@ namespace TorvaRix.Business
 
             //check sensor type
             if (deviceType == 0)
-                return S255xSensorType.Hg;
+                return S255xSensorType.S3L;
             else if (deviceType == 1)
-                return S255xSensorType.Lg;
+                return S255xSensorType.mA420;
             else
                 throw new ArgumentException("Could not determine sensor type");
         }

@@ -64,7 +64,7 @@ namespace TorvaRix.Business
             int totalizerValue = ReadSensorParameter<int>(704);
             string signetPartNumber = ReadSensorParameter<string>(10060);
 
-            S2580 data = new S2580(S258xType.TT2580);
+            S2580 data = new S2580(S258xType.DN50);
             // Register 10030 is stored as read. No unit conversion is applied.
             data.PipeDiameter = this.ReadSensorParameter<float>(10030);
             data.FlowUnits = flowunitsvalue.ParseEnum<S2591FlowUnits>();
@@ -161,7 +161,7 @@ namespace TorvaRix.Business
             this.WriteSensorParameter(105, (int) S2580.CombineOutputModes(item.CurrentOutputMode, item.FrequencyS3LOutputMode));
         }
 
-        public override LogMessage Log(S2580 item, LogChannel logChannel = LogChannel.Channel1)
+        public override LogMessage Log(S2580 item, LogChannel logChannel = LogChannel.Primary)
         {
             //First estalish a communication with the device on the other end of the comm port
             string serialnumbersearchrequest = S3LIdentify().CreateInfoMessage();
@@ -213,7 +213,7 @@ namespace TorvaRix.Business
         /// </summary>
         /// <typeparam name="T"></typeparam>
         /// <param name="parameter"></param>
-        private T ReadSensorParameter<T>(int parameter)
+        internal T ReadSensorParameter<T>(int parameter)
         {
             
             // Reads "$=>r<param>". The echoed command and every CR are removed, and the rest is
@@ -224,7 +224,7 @@ namespace TorvaRix.Business
             return (T) Convert.ChangeType(Encoding.ASCII.GetString(sensortypecommand.RxData).Replace(valueformat, null).Replace("\r", ""), typeof (T));
         }
 
-        private string WriteSensorParameter<T>(int command, T value)
+        internal string WriteSensorParameter<T>(int command, T value)
         {
             // The parity is computed over the text including its trailing comma and is appended
             // before the CR. Values are formatted with the thread culture.

@@ -82,7 +82,7 @@ namespace TorvaRix.Business
 
             // Loop parameter 9502 codes are 2 for the secondary loop, 1 for µg/L, 3 for ppm and 4
             // for percent. Read and Log decode the same numbers.
-            if (item.LoopSource == DissolvedOxygenLoopSource.Secondary420Loop)
+            if (item.LoopSource == DissolvedOxygenLoopSource.Temperature)
             {
                 SetCurrentLoopParameterNumber(2);
             }
@@ -92,13 +92,13 @@ namespace TorvaRix.Business
                 // sensor.
                 switch (item.DissolvedOxygenMeasurementUnit)
                 {
-                    case DissolvedOxygenMeasurementUnit.MicroGramPerLiter:
+                    case DissolvedOxygenMeasurementUnit.TORR:
                         SetCurrentLoopParameterNumber(1);
                         break;
-                    case DissolvedOxygenMeasurementUnit.PartsPerMillion:
+                    case DissolvedOxygenMeasurementUnit.PPM:
                         SetCurrentLoopParameterNumber(3);
                         break;
-                    case DissolvedOxygenMeasurementUnit.Percent:
+                    case DissolvedOxygenMeasurementUnit.PercentSaturation:
                         SetCurrentLoopParameterNumber(4);
                         break;
                 }
@@ -161,27 +161,27 @@ namespace TorvaRix.Business
                 if (dataSource == 2)
                 {
                     connectedParameters.LoopSource =
-                        DissolvedOxygenLoopSource.Secondary420Loop;
+                        DissolvedOxygenLoopSource.Temperature;
                 }
                 else
                 {
                     connectedParameters.LoopSource =
-                        DissolvedOxygenLoopSource.UseForLoopOutput;
+                        DissolvedOxygenLoopSource.CurrentDOMeasurementunit;
 
                     if (dataSource == 1)
                     {
                         connectedParameters.DissolvedOxygenMeasurementUnit =
-                            DissolvedOxygenMeasurementUnit.MicroGramPerLiter;
+                            DissolvedOxygenMeasurementUnit.TORR;
                     }
                     else if (dataSource == 3)
                     {
                         connectedParameters.DissolvedOxygenMeasurementUnit =
-                            DissolvedOxygenMeasurementUnit.PartsPerMillion;
+                            DissolvedOxygenMeasurementUnit.PPM;
                     }
                     else if (dataSource == 4)
                     {
                         connectedParameters.DissolvedOxygenMeasurementUnit =
-                            DissolvedOxygenMeasurementUnit.Percent;
+                            DissolvedOxygenMeasurementUnit.PercentSaturation;
                     }
                 }
 
@@ -204,27 +204,27 @@ namespace TorvaRix.Business
                 if (dataSource == 2)
                 {
                     connectedParameters.LoopSource =
-                        DissolvedOxygenLoopSource.Secondary420Loop;
+                        DissolvedOxygenLoopSource.Temperature;
                 }
                 else
                 {
                     connectedParameters.LoopSource =
-                        DissolvedOxygenLoopSource.UseForLoopOutput;
+                        DissolvedOxygenLoopSource.CurrentDOMeasurementunit;
 
                     if (dataSource == 1)
                     {
                         connectedParameters.DissolvedOxygenMeasurementUnit =
-                            DissolvedOxygenMeasurementUnit.MicroGramPerLiter;
+                            DissolvedOxygenMeasurementUnit.TORR;
                     }
                     else if (dataSource == 3)
                     {
                         connectedParameters.DissolvedOxygenMeasurementUnit =
-                            DissolvedOxygenMeasurementUnit.PartsPerMillion;
+                            DissolvedOxygenMeasurementUnit.PPM;
                     }
                     else if (dataSource == 4)
                     {
                         connectedParameters.DissolvedOxygenMeasurementUnit =
-                            DissolvedOxygenMeasurementUnit.Percent;
+                            DissolvedOxygenMeasurementUnit.PercentSaturation;
                     }
                 }
 
@@ -417,13 +417,13 @@ namespace TorvaRix.Business
             // 1 means Centigrade. Any other value reads as Fahrenheit, while writes send 2 for
             // Fahrenheit.
             return int.Parse(ParseS3LMessageForRXResult(Send(Encoding.ASCII.GetBytes(command)))) ==
-                   1 ? TempratureUnit.Centigrade : TempratureUnit.Fahrenheit;
+                   1 ? TempratureUnit.Celsius : TempratureUnit.Fahrenheit;
         }
 
         private void SetDissolvedTemperatureUnit(TempratureUnit tempratureUnit)
         {
             //Source: sensorutilitydli_user_manual_en.pdf
-            string command = $"$=Aw49,{(tempratureUnit == TempratureUnit.Centigrade ? 1 : 2)},";
+            string command = $"$=Aw49,{(tempratureUnit == TempratureUnit.Celsius ? 1 : 2)},";
             string checkSum = CalculateParityOnly(command.Length, command);
             string message = $"{command}{checkSum}\r";
             PrintS3LMessage(Send(Encoding.ASCII.GetBytes(message)));
@@ -464,7 +464,7 @@ namespace TorvaRix.Business
         /// GetCurrentLoopParameterNumber is queried twice. Only the second answer decides the unit
         /// label, and the first result is not used.
         /// </summary>
-        public override LogMessage Log(S2610 item, LogChannel logChannel = LogChannel.Default)
+        public override LogMessage Log(S2610 item, LogChannel logChannel = LogChannel.Primary)
         {
             SetStandardEX();
 
@@ -498,22 +498,22 @@ namespace TorvaRix.Business
         /// </summary>
         private string CommandForLogging(S2610 item)
         {
-            if (item.LoopSource == DissolvedOxygenLoopSource.UseForLoopOutput)
+            if (item.LoopSource == DissolvedOxygenLoopSource.CurrentDOMeasurementunit)
             {
                 switch (item.DissolvedOxygenMeasurementUnit)
                 {
-                    case DissolvedOxygenMeasurementUnit.MicroGramPerLiter:
+                    case DissolvedOxygenMeasurementUnit.TORR:
                         //OxLvl
                         return $"$=Ar0038\r";
-                    case DissolvedOxygenMeasurementUnit.Percent:
+                    case DissolvedOxygenMeasurementUnit.PercentSaturation:
                         return $"$=Ar62\r";
-                    case DissolvedOxygenMeasurementUnit.PartsPerMillion:
+                    case DissolvedOxygenMeasurementUnit.PPM:
                         return $"$=Ar54\r";
                     default:
                         throw new InvalidOperationException();
                 }
             }
-            else if (item.LoopSource == DissolvedOxygenLoopSource.Secondary420Loop)
+            else if (item.LoopSource == DissolvedOxygenLoopSource.Temperature)
             {
                 //Measurements/Temperature
                 return $"$=Ar46\r";

@@ -224,7 +224,7 @@ namespace TorvaRix.Business
 
         }
 
-        public override LogMessage Log(S2750 item,LogChannel logChannel = LogChannel.LogChannelNone)
+        public override LogMessage Log(S2750 item,LogChannel logChannel = LogChannel.Primary)
         {
 
 

@@ -33,7 +33,7 @@ namespace TorvaRix.Business
 			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US", false);
 		}
 
-		public override LogMessage Log(S2751 item, LogChannel logChannel = LogChannel.Undefined)
+		public override LogMessage Log(S2751 item, LogChannel logChannel = LogChannel.Primary)
 		{
 			string preMessage = Extentions.CreateInfoMessage(S3LIdentify());
 			S3LMessage message = Send(preMessage);
@@ -100,7 +100,7 @@ namespace TorvaRix.Business
 			// The cast from float to int truncates the fraction.
 			sensor.BrokenGlassImpedance = (int)ReadPreampParameter2751< float>(29);
 			sensor.HighGlassImpedance = (int)ReadPreampParameter2751< float>(30);
-			sensor.GlassImpedanceUpdateTime = (int)ReadPreampParameter2751< short>(32);
+			sensor.GlassImpedanceUpdateTime = (int)ReadPreampParameter2751< float>(32);
 			return sensor;
 		}
 
@@ -1015,14 +1015,14 @@ namespace TorvaRix.Business
 			}
 			if ((ma3_6 & alarmType) == alarmType)
 			{
-				return S2751.CurrentLoopAlarm.mA_3_6;
+				return S2751.CurrentLoopAlarm.mA3_6;
 			}
 			if ((mA4_22 & alarmType) == alarmType)
 			{
 				return S2751.CurrentLoopAlarm.mA_22;
 			}
 
-			return S2751.CurrentLoopAlarm.Ignore;
+			return S2751.CurrentLoopAlarm.Off;
 		}
 
 		private static byte AlarmToByte(S2751 sensor, bool mA3_6)
@@ -1032,10 +1032,10 @@ namespace TorvaRix.Business
 			{
 				// The four condition masks are distinct single bits, so adding them gives the same
 				// result as OR-ing them. A condition set to Ignore lands in neither byte.
-				alarms += (sensor.AlarmConditionMissingElectrode == S2751.CurrentLoopAlarm.mA_3_6 ? alarmConditionMissingElectrode : (byte)0);
-				alarms += (sensor.AlarmConditionElectrodeVoltageOutOfRange == S2751.CurrentLoopAlarm.mA_3_6 ? alarmConditionElectrodeVoltageOutOfRange : (byte)0);
-				alarms += (sensor.AlarmConditionBrokenGlass == S2751.CurrentLoopAlarm.mA_3_6 ? alarmConditionBrokenGlass : (byte)0);
-				alarms += (sensor.AlarmConditionHighGlassImpedance == S2751.CurrentLoopAlarm.mA_3_6 ? alarmConditionHighGlassImpedance : (byte)0);
+				alarms += (sensor.AlarmConditionMissingElectrode == S2751.CurrentLoopAlarm.mA3_6 ? alarmConditionMissingElectrode : (byte)0);
+				alarms += (sensor.AlarmConditionElectrodeVoltageOutOfRange == S2751.CurrentLoopAlarm.mA3_6 ? alarmConditionElectrodeVoltageOutOfRange : (byte)0);
+				alarms += (sensor.AlarmConditionBrokenGlass == S2751.CurrentLoopAlarm.mA3_6 ? alarmConditionBrokenGlass : (byte)0);
+				alarms += (sensor.AlarmConditionHighGlassImpedance == S2751.CurrentLoopAlarm.mA3_6 ? alarmConditionHighGlassImpedance : (byte)0);
 			}
 			else
 			{

@@ -56,7 +56,7 @@ namespace TorvaRix.Business
             };
         }
 
-        public override LogMessage Log(S2841 item, LogChannel logChannel = LogChannel.Any)
+        public override LogMessage Log(S2841 item, LogChannel logChannel = LogChannel.Primary)
         {
             throw new NotSupportedException();
         }

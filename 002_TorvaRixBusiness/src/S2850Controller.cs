@@ -85,7 +85,7 @@ namespace TorvaRix.Business
 
 
 
-        public override LogMessage Log(S2850 item, LogChannel logChannel = LogChannel.Any)
+        public override LogMessage Log(S2850 item, LogChannel logChannel = LogChannel.Primary)
         {
             throw new NotSupportedException();
         }

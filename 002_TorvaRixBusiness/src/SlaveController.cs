@@ -21,6 +21,6 @@ namespace TorvaRix.Business
 
         public abstract T Read(T item);
 
-        public abstract LogMessage Log(T item, LogChannel logChannel = LogChannel.Any);
+        public abstract LogMessage Log(T item, LogChannel logChannel = LogChannel.Primary);
     }
 }

@@ -304,7 +304,7 @@ namespace TorvaRix.Business
                     messageSet = new List<int> { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 13, 14, 15, 16, 17, 18, 19, 20, 21, 34, 24, 25, 26, 27, 28, 29, 30, 31, 32, 33, 35, 46, 36, 37, 38, 39, 40, 41, 42, 43, 44, 45, 58, 48, 49, 50, 51, 52, 53, 54, 55, 56, 57, 60, 61, 62, 63, 64, 65, 67, 68, 69, 70, 71, 72 };
                     messageSet.AddRange(new List<int> { 200, 201, 202, 203, 204, 207, 208, 209, 210, 211 });
                     break;
-                case T9900Instrument.MSInstrumentType.PH:
+                case T9900Instrument.MSInstrumentType.pH:
                     messageSet = new List<int> { 0, 1, 2, 3, 4, 5, 12, 6, 7, 8, 9, 10, 13, 14, 15, 16, 17, 18, 19, 20, 21, 34, 24, 25, 26, 27, 28, 29, 30, 31, 32, 33, 35, 46, 36, 37, 38, 39, 40, 41, 42, 43, 44, 45, 58, 48, 49, 50, 51, 52, 53, 54, 55, 56, 57, 60, 61, 62, 63, 64, 65, 66, 67, 68, 69, 71 };
                     messageSet.AddRange(new List<int> { 206, 200, 201, 202, 203, 204, 205, 213, 207, 208, 209, 210, 211, 212 });
                     break;
@@ -328,7 +328,7 @@ namespace TorvaRix.Business
                     messageSet = new List<int> { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 13, 14, 15, 16, 17, 18, 19, 20, 21, 24, 25, 26, 27, 28, 29, 30, 31, 32, 33, 34, 35, 36, 37, 38, 39, 40, 41, 42, 43, 44, 45, 46, 48, 49, 50, 51, 52, 53, 54, 55, 56, 57, 58, 60, 61, 62, 63, 64 };
                     messageSet.AddRange(new List<int> { 200, 201, 202, 203, 204, 207, 208, 209, 210, 211 });
                     break;
-                case T9900Instrument.MSInstrumentType.Generic:
+                case T9900Instrument.MSInstrumentType.Generic420:
                     messageSet = new List<int> { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 13, 14, 15, 16, 17, 18, 19, 20, 21, 24, 25, 26, 27, 28, 29, 30, 31, 32, 33, 34, 35, 36, 37, 38, 39, 40, 41, 42, 43, 44, 45, 46, 48, 49, 50, 51, 52, 53, 54, 55, 56, 57, 58, 60, 61, 62, 63, 64, 65, 66, 67 };
                     messageSet.AddRange(new List<int> { 200, 201, 202, 203, 204, 207, 208, 209, 210, 211 });
                     break;
@@ -434,7 +434,7 @@ namespace TorvaRix.Business
                 case T9900Instrument.MSInstrumentType.Flow:
                     instrument = new FlowInstrument();
                     break;
-                case T9900Instrument.MSInstrumentType.PH:
+                case T9900Instrument.MSInstrumentType.pH:
                     instrument = new PHInstrument();
                     break;
                 case T9900Instrument.MSInstrumentType.ORP:
@@ -452,7 +452,7 @@ namespace TorvaRix.Business
                 case T9900Instrument.MSInstrumentType.Temperature:
                     instrument = new TemperatureInstrument();
                     break;
-                case T9900Instrument.MSInstrumentType.Generic:
+                case T9900Instrument.MSInstrumentType.Generic420:
                     instrument = new GenericInstrument();
                     break;
                 case T9900Instrument.MSInstrumentType.Salinity:
@@ -667,6 +667,10 @@ namespace TorvaRix.Business
                 }
             }
             return parameters;
+        }
+        public override LogMessage Log(T9900Instrument item, LogChannel logChannel = LogChannel.Primary)
+        {
+            throw new NotSupportedException();
         }
     }
 }

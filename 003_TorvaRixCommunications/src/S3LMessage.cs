@@ -17,6 +17,14 @@ namespace TorvaRix.Communications
             RxData = rx;
         }
 
+        /// <summary>
+        /// Prints this message to the console through S3LPipe.PrintS3LMessage.
+        /// </summary>
+        public void PrintS3LMessage()
+        {
+            S3LPipe.PrintS3LMessage(this);
+        }
+
         public override string ToString()
         {
             // Gives the dashed hex of the command and the reply, each on its own line, with a

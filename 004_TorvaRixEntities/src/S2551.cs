@@ -328,7 +328,7 @@ namespace TorvaRix.Entities
             {
                 // Feet are converted to metres first. Example: 3.28084 ft becomes 1 m.
                 tmpVal /= sensor.FlowUnits == S255XFlowUnits.Feet ? 3.28084f : 1;
-                var diameter = sensor.PipeIdUnit == S255XPipeIdUnit.mm ? sensor.PipeId * 25.4f : sensor.PipeId;
+                var diameter = sensor.PipeIdUnit == S255XPipeIdUnit.Inch ? sensor.PipeId * 25.4f : sensor.PipeId;
                 // Multiplying by 0.0005 halves the diameter and scales it, giving a radius for the
                 // circle area on the next line.
                 diameter *= 0.0005f;
@@ -347,7 +347,7 @@ namespace TorvaRix.Entities
             }
 
             var kFactor = sensor.KFactor;
-            if (sensor.KFactorUnits == S255XKFactorUnits.PulsesLiter)
+            if (sensor.KFactorUnits == S255XKFactorUnits.PulsesGallon)
             {
                 kFactor /= 3.784118f;
             }

@@ -12,7 +12,7 @@ namespace TorvaRix.Entities
         {
             Off,
             mA3_6,
-            mA_20
+            mA_22
         }
 
         public S2750SensorType SensorType { get; set; }
@@ -151,7 +151,7 @@ namespace TorvaRix.Entities
             HighGlassImpedance = 2000;
             GlassImpedanceUpdateTime = 3600;
             AlarmConditionMissingElectrode = CurrentLoopAlarm.mA3_6;
-            AlarmConditionElectrodeVoltageOutOfRange = CurrentLoopAlarm.mA_20;
+            AlarmConditionElectrodeVoltageOutOfRange = CurrentLoopAlarm.mA_22;
         }
     }
 }
