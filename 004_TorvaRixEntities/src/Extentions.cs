@@ -295,9 +295,16 @@ namespace TorvaRix.Entities
             using (Stream stream = File.Open(filename, FileMode.Open))
             {
                 var serializer = new DataContractSerializer(typeof(T));
-                // The file must have been written for the same contract T, or ReadObject throws
-                // SerializationException.
-                return (T)serializer.ReadObject(stream);
+                // The file must have been written for the same contract T. A file of another
+                // type is reported as InvalidCastException, which the forms' Open catches.
+                try
+                {
+                    return (T)serializer.ReadObject(stream);
+                }
+                catch (SerializationException e)
+                {
+                    throw new InvalidCastException(e.Message, e);
+                }
             }
         }
 
