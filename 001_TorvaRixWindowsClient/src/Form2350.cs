@@ -60,6 +60,10 @@ namespace TorvaRix.WindowsClient
             this.tempratureUnitComboBox.DisplayMember = "Value";
             this.tempratureUnitComboBox.ValueMember = "Key";
             this.tempratureUnitComboBox.DataSource = tempratureUnits.ToList();
+
+            // Under Mono a filled combo shows its first item, and writes it into the entity when
+            // left; this shows the entity's value again.
+            this.s2350BindingSource.ResetBindings(false);
         }
 
         void WireLogger()

@@ -58,6 +58,9 @@ namespace TorvaRix.WindowsClient
             // Key/Value members let the SelectedValue binding to PressureEngineeringUnit store the
             // enum while the list shows the text.
             this.pressureUnitComboBox.DataSource = displayStrings.ToList();
+            // Under Mono a filled combo shows its first item, and writes it into the entity when
+            // left; this shows the entity's value again.
+            this.s2450BindingSource.ResetBindings(false);
 
             this.WireLogger();
         }

@@ -71,6 +71,9 @@ namespace TorvaRix.WindowsClient
         {
             InitComobs();
             WireLogger();
+            // Under Mono a filled combo shows its first item, and writes it into the entity when
+            // left; this shows the entity's values again.
+            this.s2551BindingSource.ResetBindings(false);
         }
 
         private void WireLogger()
@@ -276,7 +279,7 @@ namespace TorvaRix.WindowsClient
             }
             catch(InvalidCastException)
             {
-                MessageBox.Show(string.Format("{0} doen not contain 2250 sensor information.", filename));
+                MessageBox.Show(string.Format("{0} doen not contain 2551 sensor information.", filename));
             }
         }
 

@@ -280,7 +280,7 @@ namespace TorvaRix.WindowsClient
             // referenceFlowNumericUpDown
             // 
             this.referenceFlowNumericUpDown.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.referenceFlowNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.s2580BindingSource, "ReferenceFlow", true));
+            this.referenceFlowNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.s2580BindingSource, "SensitivityReference", true));
             this.referenceFlowNumericUpDown.DecimalPlaces = 4;
             this.referenceFlowNumericUpDown.Location = new System.Drawing.Point(332, 220);
             this.referenceFlowNumericUpDown.Maximum = new decimal(new int[] { -1, -1, -1, 0 });

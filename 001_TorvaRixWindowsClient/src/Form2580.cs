@@ -38,8 +38,8 @@ namespace TorvaRix.WindowsClient
             // Add localization bindings for the Form
             InitInterface();
 
-            AddRadioCheckedBinding(errorCurrent36mARadioButton, s2580BindingSource, "ErrorCurrent", S2591ErrorCurrent._3_6);
-            AddRadioCheckedBinding(errorCurrent22mARadioButton, s2580BindingSource, "ErrorCurrent", S2591ErrorCurrent._22);
+            AddRadioCheckedBinding(errorCurrent36mARadioButton, s2580BindingSource, "ErrorCurrent", S2591ErrorCurrent.ma36);
+            AddRadioCheckedBinding(errorCurrent22mARadioButton, s2580BindingSource, "ErrorCurrent", S2591ErrorCurrent.mA22);
             AddRadioCheckedBinding(errorCurrentNoneRadioButton, s2580BindingSource, "ErrorCurrent", S2591ErrorCurrent.None);
 
             // Local binding for the Current Output Mode Radio Buttons
@@ -455,6 +455,7 @@ namespace TorvaRix.WindowsClient
         private void Form2580_Load(object sender, EventArgs e)
         {
             InitCombos();
+            s2580BindingSource.ResetBindings(false);
 
             // Setup Data Logging events
             WireLogger();

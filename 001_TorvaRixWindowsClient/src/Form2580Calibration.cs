@@ -58,7 +58,7 @@ namespace TorvaRix.WindowsClient
         private TableLayoutPanel resetZeroFlowTableLayoutPanel;
         private Label resetZeroFlowLabel;
 
-        private static Logger logger = LogManager.GetCurrentClassLogger();
+        private static NLog.Logger logger = LogManager.GetCurrentClassLogger();
 
         public Form2580Calibration(S2580CalibrationOperation calibrationOperation, S2580 s2580)
         {
@@ -441,7 +441,7 @@ namespace TorvaRix.WindowsClient
                         // The log line is comma-separated; four fields are needed when temperature
                         // is supported and two otherwise, and fewer fields throw
                         // IndexOutOfRangeException on the worker thread.
-                        var valueArray = ((SlaveController<S2580>)s2580Controller).Log(sensor, LogChannel.USB).LogValue.Split(',');
+                        var valueArray = ((SlaveController<S2580>)s2580Controller).Log(sensor, LogChannel.Primary).LogValue.Split(',');
                         string message = string.Empty;
                         if (sensor.SupportsTemeratureReadings)
                             message = string.Format("{0} {1} {2}{3} {4}", valueArray[0], valueArray[1], Environment.NewLine, valueArray[2], valueArray[3]);

@@ -157,7 +157,7 @@ namespace TorvaRix.WindowsClient
             foreach (Entities.DissolvedOxygenMeasurementUnit val in Enum.GetValues(typeof(Entities.DissolvedOxygenMeasurementUnit)))
             {
                 // Builds a resource key from the enum type name and the member name, for example
-                // "DissolvedOxygenMeasurementUnit_MgL". A key missing from the resources gives
+                // "DissolvedOxygenMeasurementUnit_PPM". A key missing from the resources gives
                 // null display text.
                 string resourceName = string.Format("{0}_{1}", val.GetType().Name, val.ToString());
                 dissolvedOxygenMeasurementUnitDictionary.Add(val, Form0252.ResourceManager.GetString(resourceName));
@@ -176,6 +176,11 @@ namespace TorvaRix.WindowsClient
             this.comboBoxLoopSource.DisplayMember = "Value";
             this.comboBoxLoopSource.ValueMember = "Key";
             this.comboBoxLoopSource.DataSource = loopSourceDictionary.ToList();
+
+            this.WireLogger();
+            // Under Mono a filled combo shows its first item, and writes it into the entity when
+            // left; this shows the entity's values again.
+            this.s2610BindingSource.ResetBindings(false);
         }
 
         private void measurementUnitComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -219,7 +224,7 @@ namespace TorvaRix.WindowsClient
             }
 
             // These casts must match the KeyValuePair types built in Form2610_Load, or they throw.
-            if (((KeyValuePair<Entities.DissolvedOxygenLoopSource, string>)this.comboBoxLoopSource.SelectedItem).Key == Entities.DissolvedOxygenLoopSource.DissolvedOxygenPrimary)
+            if (((KeyValuePair<Entities.DissolvedOxygenLoopSource, string>)this.comboBoxLoopSource.SelectedItem).Key == Entities.DissolvedOxygenLoopSource.CurrentDOMeasurementunit)
             {
                 unit = ((KeyValuePair<Entities.DissolvedOxygenMeasurementUnit, string>)this.measurementUnitComboBox.SelectedItem).Value;
             }
@@ -234,10 +239,10 @@ namespace TorvaRix.WindowsClient
 
         /// <summary>
         /// Clamps both set points to the range of the current loop source. For dissolved oxygen the
-        /// minimum is 0 and the maximum depends on the unit: 50 for MgL, 200 for Percent, 40 for
-        /// PartsPerBillion. Any other source uses -99 to 350. For example, switching from Percent
-        /// to MgL with a set point of 120 lowers it to 50. A unit not in the switch leaves max at
-        /// 0, which forces both set points to 0.
+        /// minimum is 0 and the maximum depends on the unit: 50 for PPM, 200 for PercentSaturation,
+        /// 40 for TORR. Any other source uses -99 to 350. For example, switching from
+        /// PercentSaturation to PPM with a set point of 120 lowers it to 50. A unit not in the
+        /// switch leaves max at 0, which forces both set points to 0.
         /// </summary>
         private void SetAndValidateSetpoints()
         {
@@ -263,21 +268,21 @@ namespace TorvaRix.WindowsClient
             float min = 0;
             float max = 0;
 
-            if (selectedLoopSource.Key == Entities.DissolvedOxygenLoopSource.DissolvedOxygenPrimary)
+            if (selectedLoopSource.Key == Entities.DissolvedOxygenLoopSource.CurrentDOMeasurementunit)
             {
                 var selectedMeasurementUnit = (KeyValuePair<Entities.DissolvedOxygenMeasurementUnit, string>)this.measurementUnitComboBox.SelectedItem;
 
                 switch (selectedMeasurementUnit.Key)
                 {
-                    case Entities.DissolvedOxygenMeasurementUnit.MgL:
+                    case Entities.DissolvedOxygenMeasurementUnit.PPM:
                         max = 50;
                         break;
 
-                    case Entities.DissolvedOxygenMeasurementUnit.Percent:
+                    case Entities.DissolvedOxygenMeasurementUnit.PercentSaturation:
                         max = 200;
                         break;
 
-                    case Entities.DissolvedOxygenMeasurementUnit.PartsPerBillion:
+                    case Entities.DissolvedOxygenMeasurementUnit.TORR:
                         max = 40;
                         break;
                 }
@@ -324,7 +329,7 @@ namespace TorvaRix.WindowsClient
                 Entities.S2610 s = (Entities.S2610)this.s2610BindingSource.Current;
 
                 // The temperature graph uses the same -99 to 350 span as the set-point bounds.
-                if (s.LoopSource == Entities.DissolvedOxygenLoopSource.TemperaturePrimary)
+                if (s.LoopSource == Entities.DissolvedOxygenLoopSource.Temperature)
                 {
                     this.s2610Logger1.SetupGraph(
                         string.Format("{0}", s.TemperatureUnit.GetDescription()),
@@ -340,15 +345,15 @@ namespace TorvaRix.WindowsClient
                     float max = 0;
                     switch (s.DissolvedOxygenMeasurementUnit)
                     {
-                        case Entities.DissolvedOxygenMeasurementUnit.MgL:
+                        case Entities.DissolvedOxygenMeasurementUnit.PPM:
                             max = 50;
                             break;
 
-                        case Entities.DissolvedOxygenMeasurementUnit.Percent:
+                        case Entities.DissolvedOxygenMeasurementUnit.PercentSaturation:
                             max = 200;
                             break;
 
-                        case Entities.DissolvedOxygenMeasurementUnit.PartsPerBillion:
+                        case Entities.DissolvedOxygenMeasurementUnit.TORR:
                             max = 1000;
                             break;
                     }
@@ -393,6 +398,18 @@ namespace TorvaRix.WindowsClient
             }
 
             this.working = false;
+        }
+
+        /// <summary>
+        /// The window cannot close while the logger is active, as on the sibling screens.
+        /// </summary>
+        private void Form2610_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (this.working)
+            {
+                MessageBox.Show("Please stop the logger before closing.");
+                e.Cancel = true;
+            }
         }
 
         /// <summary>
@@ -959,6 +976,7 @@ namespace TorvaRix.WindowsClient
             this.Name = "Form2610";
             this.Text = "Form2610";
             this.Load += new System.EventHandler(this.Form2610_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form2610_FormClosing);
             ((System.ComponentModel.ISupportInitialize)this.s2610BindingSource).EndInit();
             ((System.ComponentModel.ISupportInitialize)this.errorProvider1).EndInit();
             this.tabUserControl1.ResumeLayout(false);

@@ -14,6 +14,9 @@ namespace TorvaRix.WindowsClient
 
     private bool working;
 
+    // True while Open rebinds a record, so its set points are not replaced by the type's defaults.
+    private bool opening;
+
     private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
 
     public Form2750()
@@ -102,8 +105,10 @@ namespace TorvaRix.WindowsClient
         try
         {
             var opened = Extentions.Load<S2750>(filename);
+            opening = true;
             this.s2750BindingSource.DataSource = opened;
             this.s2750BindingSource.ResetBindings(false);
+            opening = false;
         }
         catch (InvalidCastException)
         {
@@ -134,6 +139,9 @@ namespace TorvaRix.WindowsClient
         sensorTypeComboBox.DataSource = sensorTypeDictionary.ToList();
 
         WireLogger();
+        // Under Mono a filled combo shows its first item, and writes it into the entity when
+        // left; this shows the entity's value again.
+        s2750BindingSource.ResetBindings(false);
     }
 
     private void WireLogger()
@@ -190,9 +198,16 @@ namespace TorvaRix.WindowsClient
             setPoint20mAUnitsLabel.Text = units;
             setPoint4mAUnitsLabel.Text = units;
 
-            // Changing the sensor type always overwrites both setpoints, including after Open or
-            // Read rebind a record, so loaded setpoint values can be replaced by these defaults.
-            SetDefaults();
+            // Changing the sensor type overwrites both setpoints with its defaults, except while
+            // Open rebinds a record.
+            if (!opening)
+            {
+                // Under Mono this event comes before the binding stores the new type, so it is
+                // stored here first for the defaults, which are then shown.
+                ((S2750)s2750BindingSource.Current).SensorType = temp.Key;
+                SetDefaults();
+                s2750BindingSource.ResetBindings(false);
+            }
         }
     }
 

@@ -8,7 +8,7 @@ namespace TorvaRix.WindowsClient {
     using TorvaRix.Entities;
 
     public partial class Form2751Calibration : Form {
-        private static Logger logger = LogManager.GetCurrentClassLogger();
+        private static NLog.Logger logger = LogManager.GetCurrentClassLogger();
         private S2751Controller s2751Controller;
         private S2750SensorType sensorType;
         private bool isReset;
@@ -76,7 +76,7 @@ namespace TorvaRix.WindowsClient {
         /// ph_FirstPoint.
         /// </summary>
         private void GoToFirstPage() {
-            if(sensorType == S2750SensorType.PH) {
+            if(sensorType == S2750SensorType.pH) {
                 // Tabs are looked up by their Name string, so renaming a tab page in the designer
                 // makes this return null.
                 customTabControl1.SelectedTab = isReset ? customTabControl1.TabPages["ph_Reset"] : customTabControl1.TabPages["ph_FirstPoint"];

@@ -57,7 +57,7 @@ namespace TorvaRix.WindowsClient
         };
 
 
-        private static Logger logger = LogManager.GetCurrentClassLogger();
+        private static NLog.Logger logger = LogManager.GetCurrentClassLogger();
         private S2750SensorType sensorType;
         private S2751CalibrationOperation calibrationOperation;
         CancellationTokenSource cancellationTokenSource;
@@ -201,7 +201,7 @@ namespace TorvaRix.WindowsClient
                     // the current Log call and sleep finish.
                     while (!cancellationTokenSource.IsCancellationRequested)
                     {
-                        Entities.LogMessage r = ((SlaveController<S2751>)controller).Log(new S2751 { SensorType = sensorType }, LogChannel.Channel1);
+                        Entities.LogMessage r = ((SlaveController<S2751>)controller).Log(new S2751 { SensorType = sensorType }, LogChannel.Primary);
 
                         // Invoke runs the update on the UI thread and blocks this worker until it
                         // completes.

@@ -226,7 +226,7 @@ namespace TorvaRix.WindowsClient
             // customCellConstantNumericUpDown
             // 
             this.customCellConstantNumericUpDown.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.customCellConstantNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.s2850BindingSource, "CustomCellConstant", true));
+            this.customCellConstantNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.s2850BindingSource, "CustomCellConstantChannel1", true));
             this.customCellConstantNumericUpDown.DecimalPlaces = 4;
             this.customCellConstantNumericUpDown.Location = new System.Drawing.Point(153, 60);
             this.customCellConstantNumericUpDown.Name = "customCellConstantNumericUpDown";
@@ -236,8 +236,13 @@ namespace TorvaRix.WindowsClient
             // customTemperatureOffsetNumericUpDown
             // 
             this.customTemperatureOffsetNumericUpDown.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.customTemperatureOffsetNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.s2850BindingSource, "CustomTemperatureOffset", true));
+            this.customTemperatureOffsetNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.s2850BindingSource, "CustomTemperatureOffsetChannel1", true));
             this.customTemperatureOffsetNumericUpDown.DecimalPlaces = 4;
+            this.customTemperatureOffsetNumericUpDown.Minimum = new decimal(new int[] {
+            2,
+            0,
+            0,
+            -2147483648});
             this.customTemperatureOffsetNumericUpDown.Location = new System.Drawing.Point(153, 100);
             this.customTemperatureOffsetNumericUpDown.Name = "customTemperatureOffsetNumericUpDown";
             this.customTemperatureOffsetNumericUpDown.Size = new System.Drawing.Size(120, 20);

@@ -11,6 +11,9 @@ namespace TorvaRix.WindowsClient
         public Form2850()
         {
             InitializeComponent();
+            this.Text = "2850 Sensor";
+            // A single-channel S2850 is bound before any read, open or reset.
+            s2850BindingSource.DataSource = new S2850(false);
         }
 
         #endregion 
@@ -25,16 +28,35 @@ namespace TorvaRix.WindowsClient
 
         public int LogInterval { get { throw new NotImplementedException(); } }
 
-        /// <summary>
-        /// Read does nothing here.
-        /// </summary>
         public void Read()
         {
+            using (var proxy = new SensorProxy())
+            {
+                var read = proxy.Read<S2850>((S2850)s2850BindingSource.Current);
+
+                // The bound data is only replaced on the UI thread.
+                if (this.InvokeRequired)
+                {
+                    this.BeginInvoke(new Action(() =>
+                    {
+                        s2850BindingSource.DataSource = read;
+                        s2850BindingSource.ResetBindings(false);
+                    }));
+                }
+                else
+                {
+                    s2850BindingSource.DataSource = read;
+                    s2850BindingSource.ResetBindings(false);
+                }
+            }
         }
 
         public void Write()
         {
-            throw new NotImplementedException();
+            using (var proxy = new SensorProxy())
+            {
+                proxy.Write<S2850>((S2850)s2850BindingSource.Current);
+            }
         }
 
         public void Save(string filename)
@@ -68,7 +90,8 @@ namespace TorvaRix.WindowsClient
 
         public void ResetToDefaults()
         {
-            throw new NotImplementedException();
+            s2850BindingSource.DataSource = new S2850(false);
+            s2850BindingSource.ResetBindings(false);
         }
 
         #endregion

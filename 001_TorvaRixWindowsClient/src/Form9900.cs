@@ -10,7 +10,7 @@ namespace TorvaRix.WindowsClient
 {
     public partial class Form9900 : Form, IPersistReset
     {
-        private static Logger logger = LogManager.GetCurrentClassLogger();
+        private static NLog.Logger logger = LogManager.GetCurrentClassLogger();
         public event EventHandler Working;
         /// <summary>
         /// While false, the combo handler does nothing. LoadInstrument clears it so that choosing

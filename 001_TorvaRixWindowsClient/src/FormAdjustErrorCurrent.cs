@@ -106,13 +106,13 @@ namespace TorvaRix.WindowsClient
                             {
                                 // The third argument is ignored here in effect: entering loop test
                                 // carries no value, and the current follows on the first tick.
-                                returnValue = business.SetLoopCurrentMode(Business.LoopCurrentMode.LoopTest, errorAdjust4mA, 0f);
+                                returnValue = business.SetLoopCurrentMode(Business.LoopCurrentMode.ManualTest, errorAdjust4mA, 0f);
                             }
                             break;
                         case Sensor.S2580:
                             using (Business.S2580Controller business = new Business.S2580Controller())
                             {
-                                returnValue = business.SetLoopCurrentMode(Business.LoopCurrentMode.LoopTest, errorAdjust4mA, 0f);
+                                returnValue = business.SetLoopCurrentMode(Business.LoopCurrentMode.ManualTest, errorAdjust4mA, 0f);
                             }
                             break;
                         default:

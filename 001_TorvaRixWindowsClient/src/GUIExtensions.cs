@@ -12,9 +12,9 @@ namespace TorvaRix.WindowsClient
         /// </summary>
         /// <param name="s2591FlowUnit">The flow unit whose label is built.</param>
         /// <returns>Label naming the pulses per base unit.</returns>
-        public static string KFactorPulsesLabel(S2591FlowUnits s2591FlowUnit)
+        public static string KFactorPulsesLabel(this S2591FlowUnits s2591FlowUnit)
         {
-            // GallonPerMinute gives "pulses per gallon". A unit with no entry in BaseFlowUnit
+            // gal_min gives "pulses per gallon". A unit with no entry in BaseFlowUnit
             // gives "pulses per " with nothing after it.
             return string.Format("pulses per {0}", GUIExtensions.BaseFlowUnit(s2591FlowUnit));
         }
@@ -34,57 +34,57 @@ namespace TorvaRix.WindowsClient
             // volume and not per time.
             switch (s2591FlowUnit)
             {
-                case S2591FlowUnits.AcreFeetSecond:
-                case S2591FlowUnits.AcreFeetMinute:
-                case S2591FlowUnits.AcreFeetHour:
-                case S2591FlowUnits.AcreFeetDay: flowUnit = "acre-feet"; break;
+                case S2591FlowUnits.ac_ft_s:
+                case S2591FlowUnits.ac_ft_min:
+                case S2591FlowUnits.ac_ft_h:
+                case S2591FlowUnits.ac_ft_d: flowUnit = "acre-feet"; break;
 
-                case S2591FlowUnits.AcreInchSecond:
-                case S2591FlowUnits.AcreInchMinute:
-                case S2591FlowUnits.AcreInchHour:
-                case S2591FlowUnits.AcreInchDay: flowUnit = "acre-inch"; break;
+                case S2591FlowUnits.ac_in_s:
+                case S2591FlowUnits.ac_in_min:
+                case S2591FlowUnits.ac_in_h:
+                case S2591FlowUnits.ac_in_d: flowUnit = "acre-inch"; break;
 
-                case S2591FlowUnits.bblSecond:
-                case S2591FlowUnits.bblMinute:
-                case S2591FlowUnits.bblHour:
-                case S2591FlowUnits.bblDay: flowUnit = "bbl"; break;
+                case S2591FlowUnits.bbl_s:
+                case S2591FlowUnits.bbl_min:
+                case S2591FlowUnits.bbl_h:
+                case S2591FlowUnits.bbl_d: flowUnit = "bbl"; break;
 
-                case S2591FlowUnits.CubicFeetSecond:
-                case S2591FlowUnits.CubicFeetMinute:
-                case S2591FlowUnits.CubicFeetHour:
-                case S2591FlowUnits.CubicFeetDay: flowUnit = "feet^3"; break;
+                case S2591FlowUnits.ft3_s:
+                case S2591FlowUnits.ft3_min:
+                case S2591FlowUnits.ft3_h:
+                case S2591FlowUnits.ft3_d: flowUnit = "feet^3"; break;
 
-                case S2591FlowUnits.GallonPerSecond:
-                case S2591FlowUnits.GallonPerMinute:
-                case S2591FlowUnits.GallonPerHour:
-                case S2591FlowUnits.GallonPerDay: flowUnit = "gallon"; break;
+                case S2591FlowUnits.gal_s:
+                case S2591FlowUnits.gal_min:
+                case S2591FlowUnits.gal_h:
+                case S2591FlowUnits.gal_d: flowUnit = "gallon"; break;
 
-                case S2591FlowUnits.ImperialGallonSecond:
-                case S2591FlowUnits.ImperialGallonMinute:
-                case S2591FlowUnits.ImperialGallonHour:
-                case S2591FlowUnits.ImperialGallonDay: flowUnit = "imperial gallon"; break;
+                case S2591FlowUnits.Imp_gal_s:
+                case S2591FlowUnits.Imp_gal_min:
+                case S2591FlowUnits.Imp_gal_h:
+                case S2591FlowUnits.Imp_gal_d: flowUnit = "imperial gallon"; break;
 
-                case S2591FlowUnits.LiterSecond:
-                case S2591FlowUnits.LiterMinute:
-                case S2591FlowUnits.LiterHour:
-                case S2591FlowUnits.LiterDay: flowUnit = "liter"; break;
+                case S2591FlowUnits.L_s:
+                case S2591FlowUnits.L_min:
+                case S2591FlowUnits.L_h:
+                case S2591FlowUnits.L_d: flowUnit = "liter"; break;
 
-                case S2591FlowUnits.CubicMeterSecond:
-                case S2591FlowUnits.CubicMeterMinute:
-                case S2591FlowUnits.CubicMeterHour:
-                case S2591FlowUnits.CubicMeterDay: flowUnit = "m^3"; break;
+                case S2591FlowUnits.m3_s:
+                case S2591FlowUnits.m3_min:
+                case S2591FlowUnits.m3_h:
+                case S2591FlowUnits.m3_d: flowUnit = "m^3"; break;
 
                 // The million-unit labels exist only for their per-day units.
-                case S2591FlowUnits.MillionsGallonDay: flowUnit = "millions gallon"; break;
+                case S2591FlowUnits.Mgal_d: flowUnit = "millions gallon"; break;
 
-                case S2591FlowUnits.MillionsImperialGallonDay: flowUnit = "imperial millions gallon"; break;
+                case S2591FlowUnits.Imp_Mgal_d: flowUnit = "imperial millions gallon"; break;
 
-                case S2591FlowUnits.MillionsLiterDay: flowUnit = "millions liters"; break;
+                case S2591FlowUnits.BigML_d: flowUnit = "millions liters"; break;
 
-                case S2591FlowUnits.MilliliterSecond:
-                case S2591FlowUnits.MilliliterMinute:
-                case S2591FlowUnits.MilliliterHour:
-                case S2591FlowUnits.MilliliterDay: flowUnit = "milliliter"; break;
+                case S2591FlowUnits.ml_s:
+                case S2591FlowUnits.ml_min:
+                case S2591FlowUnits.ml_h:
+                case S2591FlowUnits.ml_d: flowUnit = "milliliter"; break;
 
                 default: break;
             };
@@ -98,7 +98,7 @@ namespace TorvaRix.WindowsClient
         /// </summary>
         /// <param name="s258XTotalizerUnit"></param>
         /// <returns></returns>
-        public static string BaseTotalizerUnit(S258xTotalizerUnit s258XTotalizerUnit)
+        public static string BaseTotalizerUnit(this S258xTotalizerUnit s258XTotalizerUnit)
         {
             // Values not listed below return an empty string.
             string totalizerUnit = string.Empty;
@@ -107,12 +107,12 @@ namespace TorvaRix.WindowsClient
             // there.
             switch (s258XTotalizerUnit)
             {
-                case S258xTotalizerUnit.AcreFeetT:
+                case S258xTotalizerUnit.ac_ft:
 				{
 					totalizerUnit = "acre-feet";
 					break;
 				}
-                case S258xTotalizerUnit.AcreInchT:
+                case S258xTotalizerUnit.ac_in:
 				{
 					totalizerUnit = "acre-inch";
 					break;
@@ -122,57 +122,57 @@ namespace TorvaRix.WindowsClient
 					totalizerUnit = "bbl";
 					break;
 				}
-                case S258xTotalizerUnit.cubiccentimeter:
+                case S258xTotalizerUnit.cm3:
 				{
 					totalizerUnit = "centimeter^3";
 					break;
 				}
-                case S258xTotalizerUnit.cubicfeet:
+                case S258xTotalizerUnit.ft3:
 				{
 					totalizerUnit = "feet^3";
 					break;
 				}
-                case S258xTotalizerUnit.gallon:
+                case S258xTotalizerUnit.gal:
 				{
 					totalizerUnit = "gallon";
 					break;
 				}
-                case S258xTotalizerUnit.imperialgallon:
+                case S258xTotalizerUnit.Imp_gal:
 				{
 					totalizerUnit = "imperial gallon";
 					break;
 				}
-                case S258xTotalizerUnit.millionsimperialgallons:
+                case S258xTotalizerUnit.Imp_Mgal:
 				{
 					totalizerUnit = "imperial millions gallon";
 					break;
 				}
-                case S258xTotalizerUnit.cubicinches:
+                case S258xTotalizerUnit.in3:
 				{
 					totalizerUnit = "inches^3";
 					break;
 				}
-                case S258xTotalizerUnit.liter:
+                case S258xTotalizerUnit.L:
 				{
 					totalizerUnit = "liter";
 					break;
 				}
-                case S258xTotalizerUnit.cubicmeters:
+                case S258xTotalizerUnit.m3:
 				{
 					totalizerUnit = "m^3";
 					break;
 				}
-                case S258xTotalizerUnit.millionsgallons:
+                case S258xTotalizerUnit.Mgal:
 				{
 					totalizerUnit = "millions gallon";
 					break;
 				}
-                case S258xTotalizerUnit.milliliter:
+                case S258xTotalizerUnit.ml:
 				{
 					totalizerUnit = "milliliter";
 					break;
 				}
-                case S258xTotalizerUnit.millionliters:
+                case S258xTotalizerUnit.MillionsOfLiters:
 				{
 					totalizerUnit = "millions liters";
 					break;

@@ -10,7 +10,7 @@ namespace TorvaRix.WindowsClient
     /// </summary>
     public class InstrumentFactory
     {
-        private static Logger logger = LogManager.GetCurrentClassLogger();
+        private static NLog.Logger logger = LogManager.GetCurrentClassLogger();
         private static readonly Dictionary<T9900Instrument.MSInstrumentType, 
             System.Type> supportedInstruments = new Dictionary<T9900Instrument.MSInstrumentType, System.Type>();
 
@@ -50,10 +50,10 @@ namespace TorvaRix.WindowsClient
         {
             AddInstrumentProvider<ConductivityInstrumentGUI>(T9900Instrument.MSInstrumentType.Conductivity);
             AddInstrumentProvider<FlowInstrumentGUI>(T9900Instrument.MSInstrumentType.Flow);
-            AddInstrumentProvider<GenericInstrumentGUI>(T9900Instrument.MSInstrumentType.Generic);
+            AddInstrumentProvider<GenericInstrumentGUI>(T9900Instrument.MSInstrumentType.Generic420);
             AddInstrumentProvider<LevelInstrumentGUI>(T9900Instrument.MSInstrumentType.Level);
             AddInstrumentProvider<ORPInstrumentGUI>(T9900Instrument.MSInstrumentType.ORP);
-            AddInstrumentProvider<PHInstrumentGUI>(T9900Instrument.MSInstrumentType.PH);
+            AddInstrumentProvider<PHInstrumentGUI>(T9900Instrument.MSInstrumentType.pH);
             AddInstrumentProvider<PressureInstrumentGUI>(T9900Instrument.MSInstrumentType.Pressure);
             AddInstrumentProvider<SalinityInstrumentGUI>(T9900Instrument.MSInstrumentType.Salinity);
             AddInstrumentProvider<TemperatureInstrumentGUI>(T9900Instrument.MSInstrumentType.Temperature);

@@ -269,8 +269,10 @@ namespace TorvaRix.Entities
             using (Stream stream = File.Open(filename, FileMode.Create))
             {
                 // The contract is built from the static type T. An entity whose runtime type is
-                // derived from T needs known-type declarations, or WriteObject throws.
-                var serializer = new DataContractSerializer(typeof(T));
+                // derived from T needs known-type declarations, or WriteObject throws. References
+                // are preserved, so an object that points back to its owner (a 9900 relay's
+                // Instrument) is written once.
+                var serializer = new DataContractSerializer(typeof(T), new DataContractSerializerSettings { PreserveObjectReferences = true });
                 serializer.WriteObject(stream, entity);
             }
         }

@@ -4,12 +4,25 @@ namespace TorvaRix.Entities
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using System.Runtime.Serialization;
 
     /// <summary>
     /// Base class of all supported T9900 firmares
     /// Contains the minimum set of parameters that will allow a generic T9900 to be represented.
     /// </summary>
     [Serializable]
+    [KnownType(typeof(T9900Instruments.BatchInstrument))]
+    [KnownType(typeof(T9900Instruments.ConductivityInstrument))]
+    [KnownType(typeof(T9900Instruments.DissolvedOxygenInstrument))]
+    [KnownType(typeof(T9900Instruments.FactoryInstrument))]
+    [KnownType(typeof(T9900Instruments.FlowInstrument))]
+    [KnownType(typeof(T9900Instruments.GenericInstrument))]
+    [KnownType(typeof(T9900Instruments.LevelInstrument))]
+    [KnownType(typeof(T9900Instruments.ORPInstrument))]
+    [KnownType(typeof(T9900Instruments.PHInstrument))]
+    [KnownType(typeof(T9900Instruments.PressureInstrument))]
+    [KnownType(typeof(T9900Instruments.SalinityInstrument))]
+    [KnownType(typeof(T9900Instruments.TemperatureInstrument))]
     public abstract class T9900Instrument
     {
         #region Member Variables
@@ -234,8 +247,8 @@ namespace TorvaRix.Entities
 
         public enum MissingSignalEnable
         {
-            False,
-            True
+            Disabled,
+            Enabled
         }
 
         public enum NumberOfCustomTankPoints

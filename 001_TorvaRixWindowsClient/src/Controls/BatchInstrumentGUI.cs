@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using TorvaRix.Entities;
 using TorvaRix.Entities.T9900Instruments;
-using TorvaRix.Helpers;
 using NLog;
 
 #endregion
@@ -287,7 +286,7 @@ namespace TorvaRix.WindowsClient.Controls
                         atCompletionUnitsLabel.Visible =
                         loopOutputAtBatchCompletionComboBox.Visible =
                         (T9900Instrument.LoopSource) loopSourceComboBox.SelectedValue ==
-                        T9900Instrument.LoopSource.ProportionalToBatchVolume;
+                        T9900Instrument.LoopSource.BatchCompletion;
                     
 
                 }
@@ -328,10 +327,10 @@ namespace TorvaRix.WindowsClient.Controls
             // then would fail.
             if (loopSourceComboBox.SelectedIndex == -1) return;
 
-            // The at-completion row is shown only for ProportionalToBatchVolume. The 4 mA and 20
-            // mA set points below are shown only for ProportionalToFlowRate in advanced mode.
+            // The at-completion row is shown only for BatchCompletion. The 4 mA and 20
+            // mA set points below are shown only for FlowRateOnly in advanced mode.
             bool showAtCompletion = (T9900Instrument.LoopSource) loopSourceComboBox.SelectedValue ==
-                              T9900Instrument.LoopSource.ProportionalToBatchVolume;
+                              T9900Instrument.LoopSource.BatchCompletion;
             atCompletionLabel.Visible = loopOutputAtBatchCompletionComboBox.Visible = showAtCompletion;
             loopTableLayoutPanel.RowStyles[2].Height = showAtCompletion ? 40 : 0;
 
@@ -343,7 +342,7 @@ namespace TorvaRix.WindowsClient.Controls
                              T9900Instrument.BatchMode.Advanced;
             var isProportional =
                 ((BatchInstrument) batchInstrumentBindingSource.Current).LoopSource ==
-                T9900Instrument.LoopSource.ProportionalToFlowRate;
+                T9900Instrument.LoopSource.FlowRateOnly;
             loop4mASetPointNumericUpDown.Visible =
                 loop4mASetPointLabel.Visible =
                     loop4mASetPointUnitsLabel.Visible =
@@ -369,20 +368,20 @@ namespace TorvaRix.WindowsClient.Controls
             if (sourceVolumeComboBox.SelectedIndex == -1) return;
 
             bool isBar = (T9900Instrument.SourceVolumeDisplay) sourceVolumeComboBox.SelectedValue ==
-                         T9900Instrument.SourceVolumeDisplay.Bar;
+                         T9900Instrument.SourceVolumeDisplay.Show;
             barLabel.Visible =
                 barBomboBox.Visible =
                     sourceVolumeNumericUpDown.Visible =
                         sourceVolumeValueLabel.Visible = isBar;
             optionsTableLayoutPanel.RowStyles[7].Height = isBar ? 40 : 0;
             optionsTableLayoutPanel.RowStyles[8].Height = isBar ? 40 : 0;
-            // Any choice other than Bar is stored as Glob, so the instrument only ever gets one of
-            // these two values from here.
+            // Any choice other than Show is stored as DoNotShow, so the instrument only ever gets
+            // one of these two values from here.
             if (batchInstrumentBindingSource.Current != null)
             {
                 ((BatchInstrument) batchInstrumentBindingSource.Current).SourceVolumeDisplay = isBar
-                    ? T9900Instrument.SourceVolumeDisplay.Bar
-                    : T9900Instrument.SourceVolumeDisplay.Glob;
+                    ? T9900Instrument.SourceVolumeDisplay.Show
+                    : T9900Instrument.SourceVolumeDisplay.DoNotShow;
             }
         }
 
@@ -428,7 +427,7 @@ namespace TorvaRix.WindowsClient.Controls
         }
 
         /// <summary>
-        /// Row 10 and the security code box are shown only for SecurityCodeEntryRequired. With no
+        /// Row 10 and the security code box are shown only for NumericSecurityCodePassword. With no
         /// selection they are hidden.
         /// </summary>
         private void ShowHideParameter14()
@@ -441,7 +440,7 @@ namespace TorvaRix.WindowsClient.Controls
                 return;
             }
             if ((T9900Instrument.InstrumentPasswordType) passwordTypeComboBox.SelectedValue ==
-                T9900Instrument.InstrumentPasswordType.SecurityCodeEntryRequired
+                T9900Instrument.InstrumentPasswordType.NumericSecurityCodePassword
             )
             {
                 securityCodeNumberMaskedTextBox.Visible = true;
@@ -471,7 +470,7 @@ namespace TorvaRix.WindowsClient.Controls
             var value = (T9900Instrument.AutomaticManualCompensationSelection) automaticManualCompensationSelectionComboBox.SelectedValue;
             // The manual compensation value is shown only in advanced mode with Manual selected.
             // Row 13 is collapsed in every other case.
-            if (isAdvanced && value == T9900Instrument.AutomaticManualCompensationSelection.Manual)
+            if (isAdvanced && value == T9900Instrument.AutomaticManualCompensationSelection.ManualOverrunCompensation)
             {
                 manualOverrunCompensationLabel.Visible = true;
                 manualOverrunCompensationNumericUpDown.Visible = true;
@@ -600,6 +599,8 @@ namespace TorvaRix.WindowsClient.Controls
                 {
                     batchInstrument.LoopSource = 0;
                 }
+                // The chosen mode is written first, so ResetBindings does not put the old one back.
+                batchModeComboBox.DataBindings["SelectedValue"].WriteValue();
                 batchInstrumentBindingSource.EndEdit();
                 batchInstrumentBindingSource.ResetBindings(false);
             }
@@ -648,11 +649,11 @@ namespace TorvaRix.WindowsClient.Controls
             if (missingSignalEnableComboBox.SelectedValue  == null) return;
             onDelayNumericUpDown.Visible = OnDelayLabel.Visible = OnDelayUnitsLabel.Visible =
                 ((T9900Instrument.MissingSignalEnable) missingSignalEnableComboBox.SelectedValue) ==
-                T9900Instrument.MissingSignalEnable.Enable;
-            // Row 31 holds the on delay. It is collapsed unless missing signal is Enable.
+                T9900Instrument.MissingSignalEnable.Enabled;
+            // Row 31 holds the on delay. It is collapsed unless missing signal is Enabled.
             inputTableLayoutPanel.RowStyles[31].Height =
                 (((T9900Instrument.MissingSignalEnable) missingSignalEnableComboBox.SelectedValue) ==
-                 T9900Instrument.MissingSignalEnable.Enable ? 40 : 0);
+                 T9900Instrument.MissingSignalEnable.Enabled ? 40 : 0);
         }
 
         private void automaticManualCompensationSelectionComboBox_SelectedIndexChanged(object sender, EventArgs e)

@@ -230,7 +230,7 @@ namespace TorvaRix.WindowsClient.Controls
                     this.hysteresisUnitsLabel.Text = units;
                 }
             }
-            else if (this.instrument.InstrumentType == T9900Instrument.MSInstrumentType.Ph)
+            else if (this.instrument.InstrumentType == T9900Instrument.MSInstrumentType.pH)
             {
                 var relayMode = (RelayModeBinder)this.sourceComboBox.SelectedItem;
                 string units = string.Empty;
@@ -1038,11 +1038,11 @@ namespace TorvaRix.WindowsClient.Controls
             foreach (var mode in modes)
             {
                 // SourceVolume is listed only when the batch instrument has SourceVolumeDisplay
-                // Enabled. The "as" cast assumes only batch instruments list this mode.
+                // Show. The "as" cast assumes only batch instruments list this mode.
                 if (mode.Value == "SourceVolume")
                 {
                     var batchInstrument = this.instrument as BatchInstrument;
-                    if (batchInstrument.SourceVolumeDisplay == T9900Instrument.SourceVolumeDisplay.Enabled)
+                    if (batchInstrument.SourceVolumeDisplay == T9900Instrument.SourceVolumeDisplay.Show)
                     {
                         relayModes.Add(new RelayModeBinder
                         {

@@ -221,7 +221,7 @@ namespace TorvaRix.WindowsClient.Controls
 				secondaryDecimalPointComboBox, 
 				new List<T9900Instrument.DecimalsDisplayedRightOfDecimalPoint>()
 				{
-					T9900Instrument.DecimalsDisplayedRightOfDecimalPoint.None, 
+					T9900Instrument.DecimalsDisplayedRightOfDecimalPoint.Zero, 
 					T9900Instrument.DecimalsDisplayedRightOfDecimalPoint.One, 
 					T9900Instrument.DecimalsDisplayedRightOfDecimalPoint.Two,
 				}
@@ -280,7 +280,7 @@ namespace TorvaRix.WindowsClient.Controls
 				inputTableLayoutPanel.RowStyles[8].Height = 40;
 				return;
 			}
-			if (((T9900Instrument.TemperatureCompensation)temperatureCompensationComboBox.SelectedValue) == T9900Instrument.TemperatureCompensation.Automatic || ((T9900Instrument.TemperatureCompensation)temperatureCompensationComboBox.SelectedValue) == T9900Instrument.TemperatureCompensation.Custom)
+			if (((T9900Instrument.TemperatureCompensation)temperatureCompensationComboBox.SelectedValue) == T9900Instrument.TemperatureCompensation.Linear)
 			{
 				temperatureCompensationPercentNumericUpDown.Visible = true;
 				temperatureCompensationPercentLabel.Visible = true;
@@ -304,7 +304,7 @@ namespace TorvaRix.WindowsClient.Controls
 				optionsTableLayoutPanel.RowStyles[9].Height = 0;
 				return;
 			}
-			if (((T9900Instrument.InstrumentPasswordType)passwordTypeComboBox.SelectedValue) == T9900Instrument.InstrumentPasswordType.Enable)
+			if (((T9900Instrument.InstrumentPasswordType)passwordTypeComboBox.SelectedValue) == T9900Instrument.InstrumentPasswordType.NumericSecurityCodePassword)
 			{
 				securityCodeNumberMaskedTextBox.Visible = true;
 				securityCodeNumberLabel.Visible = true;

@@ -1,6 +1,5 @@
 using TorvaRix.Entities;
 using TorvaRix.Entities.T9900Instruments;
-using TorvaRix.WindowsClient.BLEntities;
 using NLog;
 using System;
 using System.Collections.Generic;
@@ -27,7 +26,7 @@ namespace TorvaRix.WindowsClient.Controls
 
             switch ((T9900Instrument.TankShape)tankShapeComboBox.SelectedValue)
             {
-                case T9900Instrument.TankShape.Round:
+                case T9900Instrument.TankShape.VerticalCylinder:
                     this.numberOfCustomPointsLabel.Visible = false;
                     this.numberOfCustomPointsComboBox.Visible = false;
                     this.inputTableLayoutPanel.RowStyles[
@@ -53,7 +52,7 @@ namespace TorvaRix.WindowsClient.Controls
                     this.inputTableLayoutPanel.RowStyles[
                         this.inputTableLayoutPanel.GetRow(this.widthNumericUpDown)].Height = 0;
                     break;
-                case T9900Instrument.TankShape.Horizontal_round:
+                case T9900Instrument.TankShape.HorizontalCylinder:
                     this.numberOfCustomPointsLabel.Visible = false;
                     this.numberOfCustomPointsComboBox.Visible = false;
                     inputTableLayoutPanel.RowStyles[
@@ -75,7 +74,7 @@ namespace TorvaRix.WindowsClient.Controls
                     inputTableLayoutPanel.RowStyles[
                         inputTableLayoutPanel.GetRow(this.widthNumericUpDown)].Height = 0;
                     break;
-                case T9900Instrument.TankShape.Rectangular:
+                case T9900Instrument.TankShape.Rectangle:
                     this.numberOfCustomPointsLabel.Visible = false;
                     this.numberOfCustomPointsComboBox.Visible = false;
                     inputTableLayoutPanel.RowStyles[
@@ -131,7 +130,7 @@ namespace TorvaRix.WindowsClient.Controls
         {
             if (levelPercentComboBox.SelectedValue != null)
             {
-                if ((T9900Instrument.OffOn) levelPercentComboBox.SelectedValue == T9900Instrument.OffOn.ON)
+                if ((T9900Instrument.OffOn) levelPercentComboBox.SelectedValue == T9900Instrument.OffOn.On)
                 {
                     this.percentAt100PercentLabel.Visible = true;
                     this.percentAt100PercentNumericUpDown.Visible = true;
@@ -161,7 +160,7 @@ namespace TorvaRix.WindowsClient.Controls
         {
             if (volumePercentComboBox.SelectedValue != null)
             {
-                if ((T9900Instrument.OffOn) volumePercentComboBox.SelectedValue == T9900Instrument.OffOn.ON)
+                if ((T9900Instrument.OffOn) volumePercentComboBox.SelectedValue == T9900Instrument.OffOn.On)
                 {
                     this.volumeAt100PercentLabel.Visible = true;
                     this.volumeAt100PercentNumericUpDown.Visible = true;
@@ -300,13 +299,13 @@ namespace TorvaRix.WindowsClient.Controls
                 // main = Volume, volume percent ON gives the percent symbol.
                 if ((T9900Instrument.LevelMainMeasurementUnit)measurementUnit.Key == T9900Instrument.LevelMainMeasurementUnit.Level)
                 {
-                    bargraphUnitValue = (T9900Instrument.OffOn) percentLevel.Key == T9900Instrument.OffOn.OFF
+                    bargraphUnitValue = (T9900Instrument.OffOn) percentLevel.Key == T9900Instrument.OffOn.Off
                         ? lengthUnitValue
                         : percent;
                 }
                 else
                 {
-                    bargraphUnitValue = (T9900Instrument.OffOn) percentVolume.Key == T9900Instrument.OffOn.OFF
+                    bargraphUnitValue = (T9900Instrument.OffOn) percentVolume.Key == T9900Instrument.OffOn.Off
                         ? volumeUnitValue
                         : percent;
                 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using TorvaRix.Entities;
-using TorvaRix.Entities.Modbus;
+using static TorvaRix.Entities.Modbus;
 using TorvaRix.Entities.T9900Instruments;
 using static TorvaRix.Entities.T9900Instrument;
 
@@ -257,15 +257,15 @@ namespace TorvaRix.WindowsClient.Controls
             // This sometimes happens if new devices are added to the dropdown and the old instruments have not defined it.
             if (passwordTypeComboBox.SelectedValue == null)
             {
-                // Treated the same as any type other than Level2: the security code row is
-                // collapsed.
+                // Treated the same as any type other than NumericSecurityCodePassword: the security
+                // code row is collapsed.
                 securityCodeNumberMaskedTextBox.Visible = false;
                 securityCodeNumberLabel.Visible = false;
                 // Row 8 of the options table is the row that holds the security code controls. A
                 // height of 0 collapses it, and 40 restores it.
                 optionsTableLayoutPanel.RowStyles[8].Height = 0;
             }
-            else if ((InstrumentPasswordType)passwordTypeComboBox.SelectedValue == InstrumentPasswordType.Level2)
+            else if ((InstrumentPasswordType)passwordTypeComboBox.SelectedValue == InstrumentPasswordType.NumericSecurityCodePassword)
             {
                 securityCodeNumberMaskedTextBox.Visible = true;
                 securityCodeNumberLabel.Visible = true;

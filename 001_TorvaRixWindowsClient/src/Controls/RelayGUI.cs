@@ -200,7 +200,7 @@ namespace TorvaRix.WindowsClient.Controls
                     this.hysteresisUnitsLabel.Text = unitsOfMeasure;
                 }
             }
-            else if (this.instrument.InstrumentType == T9900Instrument.MSInstrumentType.PH)
+            else if (this.instrument.InstrumentType == T9900Instrument.MSInstrumentType.pH)
             {
                 RelayModeBinder supportedRelay = (RelayModeBinder)this.sourceComboBox.SelectedItem;
                 string unitsOfMeasure = string.Empty;
@@ -638,7 +638,7 @@ namespace TorvaRix.WindowsClient.Controls
 
                     this.maxPulseRateUnitsLabel.Text = Form0252.ResourceManager.GetString("T9900SetPulseMaximum");
                     break;
-                case T9900Instrument.MSInstrumentType.PH:
+                case T9900Instrument.MSInstrumentType.pH:
                     string phUnits = Form0252.ResourceManager.GetString("T9900RelaySupportedSourcepH");
                     this.lowSetPointUnitsLabel.Text = phUnits;
                     this.highSetPointUnitsLabel.Text = phUnits;
@@ -681,7 +681,7 @@ namespace TorvaRix.WindowsClient.Controls
                     // Here the main measurement unit of the instrument picks level or volume.
                     // SetUnitsOfMeasure picks by the selected source instead, and its result
                     // replaces this one when it runs afterwards.
-                    if (levelInstrument.MainMeasurementUnit == T9900Instrument.LevelMainMeasurementUnit.level)
+                    if (levelInstrument.MainMeasurementUnit == T9900Instrument.LevelMainMeasurementUnit.Level)
                     {
                         lvlUnits = (levelInstrument.LevelPercent == T9900Instrument.OffOn.Off) ? levelInstrument.LevelUnits.ToString() : percentSymbol;
                     }
@@ -703,7 +703,7 @@ namespace TorvaRix.WindowsClient.Controls
                     this.hysteresisUnitsLabel.Text = tempUnits;
                     this.maxPulseRateUnitsLabel.Text = Form0252.ResourceManager.GetString("T9900SetPulseMaximum");
                     break;
-                case T9900Instrument.MSInstrumentType.Generic:
+                case T9900Instrument.MSInstrumentType.Generic420:
                     var generic = (GenericInstrument)this.instrument;
                     this.lowSetPointUnitsLabel.Text = generic.CustomUnits;
                     this.highSetPointUnitsLabel.Text = generic.CustomUnits;
@@ -716,10 +716,6 @@ namespace TorvaRix.WindowsClient.Controls
                 case T9900Instrument.MSInstrumentType.Salinity:
                     this.maxPulseRateUnitsLabel.Text = Form0252.ResourceManager.GetString("T9900SetPulseMaximum");
 
-                    break;
-                case T9900Instrument.MSInstrumentType.NoInstrument:
-                    break;
-                case T9900Instrument.MSInstrumentType.Chlorine:
                     break;
                 case T9900Instrument.MSInstrumentType.DissolvedOxygen:
                     break;

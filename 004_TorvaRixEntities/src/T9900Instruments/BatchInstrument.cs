@@ -128,7 +128,7 @@ namespace TorvaRix.Entities.T9900Instruments
             BarGraphSource = T9900Instrument.BarGraphSource.BatchProgress;
             LoopSource = T9900Instrument.LoopSource.BatchCompletion;
             LoopOutputAtBatchCompletion = T9900Instrument.LoopOutputAtBatchCompletion.mA20;
-            MissingSignalEnable = T9900Instrument.MissingSignalEnable.False;
+            MissingSignalEnable = T9900Instrument.MissingSignalEnable.Disabled;
         }
 
         /// <summary>

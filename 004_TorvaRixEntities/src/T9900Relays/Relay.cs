@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Runtime.Serialization;
 
 namespace TorvaRix.Entities.T9900Relays
 {
@@ -12,6 +13,17 @@ namespace TorvaRix.Entities.T9900Relays
     /// a parameter slot, and subclasses override 25 to 27 using the same numbers.
     /// </summary>
     [Serializable]
+    [KnownType(typeof(BatchRelay))]
+    [KnownType(typeof(ConductivityRelay))]
+    [KnownType(typeof(DORelay))]
+    [KnownType(typeof(FlowRelay))]
+    [KnownType(typeof(GenericRelay))]
+    [KnownType(typeof(LevelRelay))]
+    [KnownType(typeof(ORPRelay))]
+    [KnownType(typeof(PhRelay))]
+    [KnownType(typeof(PressureRelay))]
+    [KnownType(typeof(SalinityRelay))]
+    [KnownType(typeof(TemperatureRelay))]
     public abstract class Relay
     {
         #region Enums
