@@ -173,7 +173,8 @@ namespace TorvaRix.WindowsClient
             {
                 throw new ArgumentNullException("filename");
             }
-            var sensor = (S2580)s2580BindingSource.Current;
+            // A copy is converted and saved, so the bound sensor keeps the units shown.
+            var sensor = JsonConvert.DeserializeObject<S2580>(JsonConvert.SerializeObject(s2580BindingSource.Current));
 
             // These lines convert the displayed flow values into cubic metres per second, the unit
             // Open expects in the file. They must run before serialising.

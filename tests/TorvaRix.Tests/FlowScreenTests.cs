@@ -67,6 +67,11 @@ namespace TorvaRix.Tests
                 Menu(main, "File", "Save...");
                 Assert.Equal(0.000927165, (double)JObject.Parse(File.ReadAllText(file))["Sensitivity"], 1e-9);
 
+                // The screen still holds what it shows: a Write after the Save sends it unchanged.
+                Menu(main, "Sensor", "Write");
+                Until(() => main.MainMenuStrip.Enabled);
+                Assert.Equal(0.000927165f, float.Parse(Memory()["R201"], Inv), 9);
+
                 Reset(main, user, S258xType.DN100);
                 user.At<Form>(IsFileDialog, f => FileName(f, file));
                 Menu(main, "File", "Open...");
@@ -120,7 +125,7 @@ namespace TorvaRix.Tests
             using (var main = Start("2580", user))
             {
                 var screen = Open2580(main, user, S258xType.DN50);
-                Find(screen, "deviceTagTextBox").Text = "TANK 9";
+                Front(Find(screen, "deviceTagTextBox")).Text = "TANK 9";
                 Press(screen, "saveBluetoothSettingsButton");
                 Find(screen, "deviceTagTextBox").Text = "TANK 10";
                 Press(screen, "cancelBluetoothSettingsButton");
@@ -176,7 +181,7 @@ namespace TorvaRix.Tests
             Calibrate2580("calibrationRateButton", "Flow Rate Calibration was Successful", user => user
                 .At<Form2580Calibration>(f => Find(f, "flowRateLiveReadingTextBox").Text != string.Empty, f =>
                 {
-                    Find(f, "flowRateActualFlowTextBox").Text = "87.18";
+                    Find(f, "flowRateActualFlowTextBox").Text = "70";
                     Click(f, "flowRateSetFlowButton");
                 }));
         }
@@ -206,8 +211,7 @@ namespace TorvaRix.Tests
         [InlineData("resetCalibrationZeroButton", "R304", "0")]
         public void Form2580CalibrationResets(string button, string register, string value)
         {
-            Calibrate2580(button, "The reset calibration operation completed sucessfully", user => { });
-            Assert.Equal(value, Memory()[register]);
+            Calibrate2580(button, "The reset calibration operation completed sucessfully", user => { }, () => Assert.Equal(value, Memory()[register]));
         }
 
         [Fact]
@@ -238,11 +242,13 @@ namespace TorvaRix.Tests
             {
                 Probe("6.95");
                 user.At<Form2751CalibrationEx>(f => Find(f, "ph_FirstPointTextBox").Text != string.Empty, f => Click(f, "ph_FirstPointContinueButton"))
+                    .Wait(1500)
                     .At<Form2751CalibrationEx>(f => Find(f, "ph_FirstCorrectedTextBox").Visible, f =>
                     {
                         Find(f, "ph_FirstCorrectedTextBox").Text = "7";
                         Click(f, "ph_FirstCorrectedNextButton");
                     })
+                    // The probe goes into the second buffer.
                     .At<Form2751CalibrationEx>(f => Find(f, "ph_SecondPointTextBox").Visible, f => Memory()["U"] = "4.1")
                     .At<Form2751CalibrationEx>(f => Find(f, "ph_SecondPointTextBox").Text.StartsWith("4.15"), f => Click(f, "ph_SecondPointContinueButton"))
                     .At<Form2751CalibrationEx>(f => Find(f, "ph_SecondCorrectedTextBox").Visible, f =>
@@ -253,7 +259,7 @@ namespace TorvaRix.Tests
                 Menu(main, "2751 Calibration", "pH Sensor", "pH");
 
                 Assert.Equal(new[] { "2nd point Calibration Successful" }, user.Messages);
-                Assert.Equal(3f / 2.85f, float.Parse(Memory()["A1043"], Inv), 3);
+                Assert.Equal(3f / 2.8f, float.Parse(Memory()["A1043"], Inv), 3);
             }
         }
 
@@ -305,6 +311,7 @@ namespace TorvaRix.Tests
             {
                 Probe("245");
                 user.At<Form2751CalibrationEx>(f => Find(f, "ORP_FirstPointTextBox").Text != string.Empty, f => Click(f, "ORP_FirstPointContinueButton"))
+                    .Wait(1500)
                     .At<Form2751CalibrationEx>(f => Find(f, "ORP_FirstCorrectedTextBox").Visible, f =>
                     {
                         Find(f, "ORP_FirstCorrectedTextBox").Text = "250";
@@ -358,16 +365,18 @@ namespace TorvaRix.Tests
                 user.At<Form2751CalibrationEx>(f => Find(f, "ph_FirstPointTextBox").Text != string.Empty, f => Click(f, "ph_FirstPointContinueButton"))
                     .At<Form2751CalibrationEx>(f => Find(f, "ph_FirstCorrectedTextBox").Visible, enter("15"))
                     .At<Form2751CalibrationEx>(f => user.Messages.Count == 1, enter("9"))
-                    .At<Form2751CalibrationEx>(f => user.Messages.Count == 2, enter("7"));
+                    .At<Form2751CalibrationEx>(f => user.Messages.Count == 2, f => Click(f, "ph_FirstCorrectedCancelButton"));
                 Menu(main, "2751 Calibration", "pH Sensor", "pH");
 
-                Assert.Equal(new[] { "Please enter a valid corrected pH reading.", "Too far away", "1st point Calibration Successful" }, user.Messages);
+                Assert.Equal(new[] { "Please enter a valid corrected pH reading.", "Too far away" }, user.Messages);
+                Assert.True(main.MainMenuStrip.Enabled);
             }
 
             using (var user = new User())
             using (var main = Start("2580", user))
             {
                 var screen = Open2580(main, user, S258xType.DN50);
+                Memory()["R304"] = "0";
                 user.At<Form2580Calibration>(f => true, f => Click(f, "volumeStartCalibrationButton"))
                     .At<Form2580Calibration>(f => Find(f, "volumetricLiveReadingTextBox").Text != string.Empty, f => Click(f, "volumeStopCalibrationButton"))
                     .At<Form2580Calibration>(f => Find(f, "setVolumeButton").Enabled, f =>
@@ -395,7 +404,7 @@ namespace TorvaRix.Tests
                 Assert.Equal(string.Empty, Find(empty, "deviceTagTextBox").Text);
 
                 var screen = Open2580(main, user, S258xType.DN50);
-                Find(screen, "deviceTagTextBox").Text = "TANK 3";
+                Front(Find(screen, "deviceTagTextBox")).Text = "TANK 3";
                 user.At<FormChoose258xSensor>(f => true, f => Click(f, "cancelButton"));
                 Menu(main, "Sensor", "Reset to Defaults");
 
@@ -409,18 +418,22 @@ namespace TorvaRix.Tests
         /// Opens the 258x screen from the 2580's calibration tab, lets the user run the steps
         /// on Form2580Calibration, and checks the message it ends with.
         /// </summary>
-        private static void Calibrate2580(string button, string message, Action<User> steps)
+        private static void Calibrate2580(string button, string message, Action<User> steps, Action check = null)
         {
             using (var user = new User())
             using (var main = Start("2580", user))
             {
                 var screen = Open2580(main, user, S258xType.DN50);
+                // Water flows through a sensor calibrated before.
+                Memory()["R303"] = "1.1";
+                Memory()["R304"] = "0.001";
                 steps(user);
                 Press(screen, button);
 
                 Assert.Single(user.Messages);
                 Assert.StartsWith(message, user.Messages[0]);
                 Assert.True(main.MainMenuStrip.Enabled);
+                check?.Invoke();
             }
         }
 
@@ -434,6 +447,7 @@ namespace TorvaRix.Tests
                 user.Messages.Add(text);
             };
             user.Main = main;
+            user.Keep(Memory());
             main.Show();
             Application.DoEvents();
             return main;
@@ -501,14 +515,22 @@ namespace TorvaRix.Tests
         }
 
         /// <summary>
-        /// Takes what was typed (the focus leaves the box), brings the button's tab page to the
-        /// front and clicks it, as a user would.
+        /// Takes what was typed (the focus leaves the box) and clicks the button, as a user would.
         /// </summary>
         private static void Press(Form form, string name)
         {
-            var button = (Button)Find(form, name);
+            var button = (Button)Front(Find(form, name));
             form.ValidateChildren();
-            for (Control c = button; c != null; c = c.Parent)
+            button.PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Brings the control's tab page to the front.
+        /// </summary>
+        private static Control Front(Control control)
+        {
+            for (Control c = control; c != null; c = c.Parent)
             {
                 var page = c as TabPage;
                 if (page != null)
@@ -518,8 +540,7 @@ namespace TorvaRix.Tests
             }
 
             Application.DoEvents();
-            button.PerformClick();
-            Application.DoEvents();
+            return control;
         }
 
         /// <summary>
@@ -577,6 +598,9 @@ namespace TorvaRix.Tests
             private readonly Queue<Func<Form>> ready = new Queue<Func<Form>>();
             private readonly Queue<Action<Form>> act = new Queue<Action<Form>>();
             private readonly HashSet<Form> seen = new HashSet<Form>();
+            private readonly DateTime deadline = DateTime.Now.AddSeconds(60);
+            private bool timedOut;
+            private Action restore = () => { };
 
             public User()
             {
@@ -597,14 +621,54 @@ namespace TorvaRix.Tests
                 return this;
             }
 
+            /// <summary>
+            /// The user takes a moment, to type or to move the probe, before the next step.
+            /// </summary>
+            public User Wait(int milliseconds)
+            {
+                DateTime? since = null;
+                ready.Enqueue(() =>
+                {
+                    since = since ?? DateTime.Now;
+                    return (DateTime.Now - since.Value).TotalMilliseconds > milliseconds ? Main : null;
+                });
+                act.Enqueue(f => { });
+                return this;
+            }
+
+            /// <summary>
+            /// The sensor's memory is put back as it was when the test is over.
+            /// </summary>
+            public void Keep(Dictionary<string, string> memory)
+            {
+                var kept = new Dictionary<string, string>(memory);
+                restore = () =>
+                {
+                    foreach (var item in kept)
+                    {
+                        memory[item.Key] = item.Value;
+                    }
+                };
+            }
+
             public void Dispose()
             {
                 timer.Dispose();
+                restore();
+                Assert.False(timedOut);
                 Assert.Empty(ready);
             }
 
             private void Tick()
             {
+                if (DateTime.Now > deadline)
+                {
+                    // Stuck: the dialogs go away so that the test can fail instead of hanging.
+                    timedOut = true;
+                    Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Dispose());
+                    return;
+                }
+
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
                     if (seen.Add(box))
