@@ -112,7 +112,7 @@ namespace TorvaRix.WindowsClient
             catch (System.Exception ex)
             {
                 logger.Error(ex);
-                System.Windows.Forms.MessageBox.Show(string.Format("{0} contains invalid 2850 sensor information.", filename));
+                System.Windows.Forms.MessageBox.Show(string.Format("{0} contains invalid 2580 sensor information.", filename));
             }
         }
 
