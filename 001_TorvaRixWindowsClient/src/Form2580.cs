@@ -393,6 +393,7 @@ namespace TorvaRix.WindowsClient
         private void AddRadioCheckedBinding<T>(RadioButton radioButton, object dataSource, string dataMember, T trueValue)
         {
             var cb = new Binding("Checked", dataSource, dataMember, true, DataSourceUpdateMode.OnPropertyChanged);
+            cb.FormattingEnabled = true;
 
             // Parse substitutes trueValue only when this button becomes checked.
             cb.Parse += (s, a) =>

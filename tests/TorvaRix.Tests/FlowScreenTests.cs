@@ -56,6 +56,34 @@ namespace TorvaRix.Tests
         }
 
         [Fact]
+        public void Form2580LoopRadioButtonsAreWrittenAndReadBack()
+        {
+            using (var user = new User())
+            using (var main = Start("2580", user))
+            {
+                var screen = Open2580(main, user, S258xType.DN50);
+                Menu(main, "Sensor", "Read");
+                Until(() => main.MainMenuStrip.Enabled, 60);
+                Front(Find(screen, "errorCurrent36mARadioButton"));
+                ((RadioButton)Find(screen, "errorCurrent36mARadioButton")).PerformClick();
+                ((RadioButton)Find(screen, "radioButtonCurrentOutputModeActive")).PerformClick();
+                Menu(main, "Sensor", "Write");
+                Until(() => main.MainMenuStrip.Enabled);
+                Assert.Equal("1", Memory()["R234"]);
+                Assert.Equal("2", Memory()["R105"]);
+
+                Menu(main, "Sensor", "Read");
+                Until(() => main.MainMenuStrip.Enabled, 60);
+
+                Assert.Empty(user.Messages);
+                Assert.True(((RadioButton)Find(screen, "errorCurrent36mARadioButton")).Checked);
+                Assert.False(((RadioButton)Find(screen, "errorCurrent22mARadioButton")).Checked);
+                Assert.True(((RadioButton)Find(screen, "radioButtonCurrentOutputModeActive")).Checked);
+                Assert.True(((RadioButton)Find(screen, "radioButtonFreqS3LOutputModeS3L")).Checked);
+            }
+        }
+
+        [Fact]
         public void Form2580SaveWritesCubicMetresPerSecondAndOpenBringsThemBack()
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json");
