@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 
 namespace TorvaRix.Communications
@@ -25,6 +26,7 @@ namespace TorvaRix.Communications
         protected bool addressed;
         private readonly string kind;
         private readonly string firmware;
+        private string input;
 
         protected Sensor(string model, string kind, string firmware, string memory)
         {
@@ -84,6 +86,7 @@ namespace TorvaRix.Communications
         {
             lock (this)
             {
+                LoadInput();
                 string answer;
                 try
                 {
@@ -105,6 +108,24 @@ namespace TorvaRix.Communications
         {
             int x = text.Aggregate(0, (a, c) => a ^ (byte)c);
             return new string(new[] { (char)((x & 15) | 64), (char)(((x >> 4) & 15) | 64) });
+        }
+
+        /// <summary>
+        /// What the person running the program puts the sensor in: the file TORVARIX_SENSOR_INPUT
+        /// names holds "KEY=VALUE;..." entries in the notation of the memory (U=4.1 puts the
+        /// 2751's probe in a pH 4.1 buffer). They are loaded before an answer whenever the file is
+        /// new or its text has changed.
+        /// </summary>
+        private void LoadInput()
+        {
+            string file = Environment.GetEnvironmentVariable("TORVARIX_SENSOR_INPUT");
+            string text = File.Exists(file ?? string.Empty) ? file + "|" + File.ReadAllText(file).Trim() : null;
+            if (text != null && text != input)
+            {
+                Load(text.Substring(file.Length + 1));
+            }
+
+            input = text;
         }
 
         protected void Load(string memory)

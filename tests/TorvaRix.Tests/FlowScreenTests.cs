@@ -21,6 +21,7 @@ namespace TorvaRix.Tests
     public class FlowScreenTests
     {
         private static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
+        private static readonly List<string> Inputs = new List<string>();
 
         [Fact]
         public void Form2580ReadShowsTheSensor()
@@ -173,7 +174,7 @@ namespace TorvaRix.Tests
             using (var main = Start("2580", user))
             {
                 var screen = Open2580(main, user, S258xType.DN50);
-                Memory()["R111"] = "56.25";
+                Input("R111=56.25");
                 Press(screen, "buttonResetTotalizer");
 
                 Assert.Equal(new[] { "Reset Totalizer Successful" }, user.Messages);
@@ -277,7 +278,7 @@ namespace TorvaRix.Tests
                         Click(f, "ph_FirstCorrectedNextButton");
                     })
                     // The probe goes into the second buffer.
-                    .At<Form2751CalibrationEx>(f => Find(f, "ph_SecondPointTextBox").Visible, f => Memory()["U"] = "4.1")
+                    .At<Form2751CalibrationEx>(f => Find(f, "ph_SecondPointTextBox").Visible, f => Input("U=4.1"))
                     .At<Form2751CalibrationEx>(f => Find(f, "ph_SecondPointTextBox").Text.StartsWith("4.15"), f => Click(f, "ph_SecondPointContinueButton"))
                     .At<Form2751CalibrationEx>(f => Find(f, "ph_SecondCorrectedTextBox").Visible, f =>
                     {
@@ -345,7 +346,7 @@ namespace TorvaRix.Tests
                         Find(f, "ORP_FirstCorrectedTextBox").Text = "250";
                         Click(f, "ORP_FirstCorrectedNextButton");
                     })
-                    .At<Form2751CalibrationEx>(f => Find(f, "ORP_SecondPointTextBox").Visible, f => Memory()["U"] = "445")
+                    .At<Form2751CalibrationEx>(f => Find(f, "ORP_SecondPointTextBox").Visible, f => Input("U=445"))
                     .At<Form2751CalibrationEx>(f => Find(f, "ORP_SecondPointTextBox").Text == "445", f => Click(f, "ORP_SecondPointContinueButton"))
                     .At<Form2751CalibrationEx>(f => Find(f, "ORP_SecondCorrectedTextBox").Visible, f =>
                     {
@@ -368,8 +369,7 @@ namespace TorvaRix.Tests
             using (var user = new User())
             using (var main = Start(device, user))
             {
-                Probe("7");
-                Memory()[register] = "0.5";
+                Probe("7", register + "=0.5");
                 user.At<Form2751CalibrationEx>(f => Find(f, button).Visible, f => Click(f, button));
                 Menu(main, "2751 Calibration", sensor, operation);
 
@@ -404,7 +404,7 @@ namespace TorvaRix.Tests
             using (var main = Start("2580", user))
             {
                 var screen = Open2580(main, user, S258xType.DN50);
-                Memory()["R304"] = "0";
+                Input("R304=0");
                 user.At<Form2580Calibration>(f => true, f => Click(f, "volumeStartCalibrationButton"))
                     .At<Form2580Calibration>(f => Find(f, "volumetricLiveReadingTextBox").Text != string.Empty, f => Click(f, "volumeStopCalibrationButton"))
                     .At<Form2580Calibration>(f => Find(f, "setVolumeButton").Enabled, f =>
@@ -453,8 +453,7 @@ namespace TorvaRix.Tests
             {
                 var screen = Open2580(main, user, S258xType.DN50);
                 // Water flows through a sensor calibrated before.
-                Memory()["R303"] = "1.1";
-                Memory()["R304"] = "0.001";
+                Input("R303=1.1;R304=0.001");
                 steps(user);
                 Press(screen, button);
 
@@ -593,8 +592,7 @@ namespace TorvaRix.Tests
         }
 
         /// <summary>
-        /// The stand-in sensor's memory (stubs/Sensor.cs), where the test plays the user's hand at
-        /// the sensor: it puts the probe in a solution or looks at a register.
+        /// The stand-in sensor's memory (stubs/Sensor.cs), where the test looks at a register.
         /// </summary>
         private static Dictionary<string, string> Memory()
         {
@@ -604,15 +602,24 @@ namespace TorvaRix.Tests
         }
 
         /// <summary>
-        /// A probe, uncalibrated, in a solution that reads <paramref name="reading"/>.
+        /// A probe, uncalibrated (but for <paramref name="entries"/>), in a solution that reads
+        /// <paramref name="reading"/>.
         /// </summary>
-        private static void Probe(string reading)
+        private static void Probe(string reading, string entries = "")
         {
-            var memory = Memory();
-            memory["U"] = reading;
-            memory["A1041"] = "0";
-            memory["A1042"] = "0";
-            memory["A1043"] = "1";
+            Input("A1041=0;A1042=0;A1043=1;U=" + reading + ";" + entries);
+        }
+
+        /// <summary>
+        /// The user's hand at the sensor, through the stand-in's input (TORVARIX_SENSOR_INPUT): a
+        /// new file of "KEY=VALUE;..." entries that the sensor loads before its next answer.
+        /// </summary>
+        private static void Input(string entries)
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, entries);
+            Inputs.Add(file);
+            Environment.SetEnvironmentVariable("TORVARIX_SENSOR_INPUT", file);
         }
 
         /// <summary>
@@ -682,6 +689,9 @@ namespace TorvaRix.Tests
             public void Dispose()
             {
                 timer.Dispose();
+                Environment.SetEnvironmentVariable("TORVARIX_SENSOR_INPUT", null);
+                Inputs.ForEach(File.Delete);
+                Inputs.Clear();
                 restore();
                 Assert.False(timedOut);
                 Assert.Empty(ready);
