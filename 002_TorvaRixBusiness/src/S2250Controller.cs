@@ -11,7 +11,7 @@ namespace TorvaRix.Business
 {
     /// <summary>
     /// Controller for the 2250 hydrostatic level transmitter. Set points are stored in device
-    /// memory as PSI scaled by 100, or by 1000 for the Inches10 range, and are converted to and
+    /// memory as PSI scaled by 100, or by 1000 for the U range, and are converted to and
     /// from the sensor's HydrostaticLevelUnit using its SpecificGravity.
     /// </summary>
     class S2250Controller : SlaveController<S2250>
@@ -233,7 +233,7 @@ namespace TorvaRix.Business
         /// <summary>
         /// The reply byte at index 5 holds the value read from memory. Example: lsb 0xE8, msb 0x03
         /// gives 1000, which is 10.00 PSI with divider 100, or 1.000 with divider 1000 for
-        /// Inches10.
+        /// U.
         /// </summary>
         private float Read4mA(S2250 sensor)
         {

@@ -11,7 +11,7 @@ namespace TorvaRix.Business
 {
     /// <summary>
     /// Controller for the 2450 pressure transmitter. Set points are kept in PSI and stored scaled
-    /// by 100, or by 1000 for Inches10.
+    /// by 100, or by 1000 for U.
     /// </summary>
     class S2450Controller : SlaveController<S2450>
     {

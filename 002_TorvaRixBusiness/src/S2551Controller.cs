@@ -320,7 +320,7 @@ namespace TorvaRix.Business
 
         /// <summary>
         /// Command 5 returns the type code. Only the low 7 bits are compared, so 0x80 (128) is read
-        /// as type 0 (Hg) and 129 as type 1 (Lg).
+        /// as type 0 (S3L) and 129 as type 1 (mA420).
         /// </summary>
         private S255xSensorType DetermineSensorType(string sensorId)
         {

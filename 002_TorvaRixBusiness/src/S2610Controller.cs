@@ -80,7 +80,7 @@ namespace TorvaRix.Business
             }
 
 
-            // Loop parameter 9502 codes are 2 for the secondary loop, 1 for µg/L, 3 for ppm and 4
+            // Loop parameter 9502 codes are 2 for Temperature, 1 for TORR, 3 for ppm and 4
             // for percent. Read and Log decode the same numbers.
             if (item.LoopSource == DissolvedOxygenLoopSource.Temperature)
             {
@@ -155,7 +155,7 @@ namespace TorvaRix.Business
                 connectedParameters.BarometricPressure = GetDefaultBarometricPressureValue();
                 connectedParameters.Salinity = GetDefaultSalinityValue();
 
-                // Codes other than 1 to 4 still set UseForLoopOutput, but the measurement unit
+                // Codes other than 1 to 4 still set CurrentDOMeasurementunit, but the measurement unit
                 // keeps whatever value it had.
                 var dataSource = GetCurrentLoopParameterNumber();
                 if (dataSource == 2)
@@ -414,7 +414,7 @@ namespace TorvaRix.Business
         {
             //Source: sensorutilitydli_user_manual_en.pdf
             string command = $"$=Ar49\r";
-            // 1 means Centigrade. Any other value reads as Fahrenheit, while writes send 2 for
+            // 1 means Celsius. Any other value reads as Fahrenheit, while writes send 2 for
             // Fahrenheit.
             return int.Parse(ParseS3LMessageForRXResult(Send(Encoding.ASCII.GetBytes(command)))) ==
                    1 ? TempratureUnit.Celsius : TempratureUnit.Fahrenheit;

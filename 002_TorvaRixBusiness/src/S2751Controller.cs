@@ -1031,7 +1031,7 @@ namespace TorvaRix.Business
 			if (mA3_6)
 			{
 				// The four condition masks are distinct single bits, so adding them gives the same
-				// result as OR-ing them. A condition set to Ignore lands in neither byte.
+				// result as OR-ing them. A condition set to Off lands in neither byte.
 				alarms += (sensor.AlarmConditionMissingElectrode == S2751.CurrentLoopAlarm.mA3_6 ? alarmConditionMissingElectrode : (byte)0);
 				alarms += (sensor.AlarmConditionElectrodeVoltageOutOfRange == S2751.CurrentLoopAlarm.mA3_6 ? alarmConditionElectrodeVoltageOutOfRange : (byte)0);
 				alarms += (sensor.AlarmConditionBrokenGlass == S2751.CurrentLoopAlarm.mA3_6 ? alarmConditionBrokenGlass : (byte)0);

@@ -6,7 +6,7 @@ namespace TorvaRix.Entities
     public class S2751
     {
         /// <summary>
-        /// Value the current loop drives to on an alarm: Off, 3.6 mA or 20 mA.
+        /// Value the current loop drives to on an alarm: Off, 3.6 mA or 22 mA.
         /// </summary>
         public enum CurrentLoopAlarm
         {
