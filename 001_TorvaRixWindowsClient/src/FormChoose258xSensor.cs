@@ -1,5 +1,3 @@
-using System;
-using System.Windows.Forms;
 using TorvaRix.Entities;
 
 namespace TorvaRix.WindowsClient
@@ -7,25 +5,11 @@ namespace TorvaRix.WindowsClient
     /// <summary>
     /// Asks which 258x body size (DN25 to DN100) the default settings are made for.
     /// </summary>
-    public partial class FormChoose258xSensor : Form
+    public class FormChoose258xSensor : FormChooseSensor<S258xType>
     {
         public FormChoose258xSensor()
+            : base("258x Sensor size", "Choose 258x Sensor")
         {
-            InitializeComponent();
-
-            foreach (S258xType s258xType in Enum.GetValues(typeof(S258xType)))
-            {
-                sensorComboBox.Items.Add(s258xType);
-            }
-            sensorComboBox.SelectedIndex = 0;
-        }
-
-        /// <summary>
-        /// The size selected in the list.
-        /// </summary>
-        public S258xType GetSensorSelection()
-        {
-            return (S258xType)sensorComboBox.SelectedItem;
         }
     }
 }

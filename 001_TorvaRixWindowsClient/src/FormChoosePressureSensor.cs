@@ -1,5 +1,3 @@
-using System;
-using System.Windows.Forms;
 using TorvaRix.Entities;
 
 namespace TorvaRix.WindowsClient
@@ -7,25 +5,11 @@ namespace TorvaRix.WindowsClient
     /// <summary>
     /// Asks which pressure range (U, L or H) the 2450 default settings are made for.
     /// </summary>
-    public partial class FormChoosePressureSensor : Form
+    public class FormChoosePressureSensor : FormChooseSensor<PressureSensorType>
     {
         public FormChoosePressureSensor()
+            : base("Pressure range", "Choose Pressure Sensor")
         {
-            InitializeComponent();
-
-            foreach (PressureSensorType pressureSensorType in Enum.GetValues(typeof(PressureSensorType)))
-            {
-                sensorComboBox.Items.Add(pressureSensorType);
-            }
-            sensorComboBox.SelectedIndex = 0;
-        }
-
-        /// <summary>
-        /// The range selected in the list.
-        /// </summary>
-        public PressureSensorType GetSensorSelection()
-        {
-            return (PressureSensorType)sensorComboBox.SelectedItem;
         }
     }
 }

@@ -1,6 +1,6 @@
 namespace TorvaRix.WindowsClient
 {
-    partial class FormChoose258xSensor
+    partial class FormChooseSensor<T>
     {
         /// <summary>
         /// Required designer variable.
@@ -41,7 +41,6 @@ namespace TorvaRix.WindowsClient
             this.sensorLabel.Name = "sensorLabel";
             this.sensorLabel.Size = new System.Drawing.Size(82, 13);
             this.sensorLabel.TabIndex = 0;
-            this.sensorLabel.Text = "258x Sensor size";
             // 
             // sensorComboBox
             // 
@@ -71,7 +70,7 @@ namespace TorvaRix.WindowsClient
             this.cancelButton.Text = "Cancel";
             this.cancelButton.UseVisualStyleBackColor = true;
             // 
-            // FormChoose258xSensor
+            // FormChooseSensor
             // 
             this.AcceptButton = this.okButton;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -85,9 +84,8 @@ namespace TorvaRix.WindowsClient
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "FormChoose258xSensor";
+            this.Name = "FormChooseSensor";
             this.ShowInTaskbar = false;
-            this.Text = "Choose 258x Sensor";
             this.ResumeLayout(false);
             this.PerformLayout();
 
