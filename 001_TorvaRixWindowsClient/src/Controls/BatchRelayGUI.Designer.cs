@@ -195,7 +195,7 @@ namespace TorvaRix.WindowsClient.Controls
             // pWMPeriodNumericUpDown
             // 
             this.pWMPeriodNumericUpDown.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.pWMPeriodNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.batchInstrumentBindingSource, "PercentTwoStageSetPoint", true));
+            this.pWMPeriodNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.batchRelayBindingSource, "PWMPeriod", true));
             this.pWMPeriodNumericUpDown.DecimalPlaces = 5;
             this.pWMPeriodNumericUpDown.Location = new System.Drawing.Point(153, 460);
             this.pWMPeriodNumericUpDown.Maximum = new decimal(new int[] {
