@@ -665,10 +665,10 @@ namespace TorvaRix.WindowsClient.Controls
                         this.tableLayoutPanel1.RowStyles[this.tableLayoutPanel1.GetRow(this.multipleModeErrorEnabledComboBox)].Height = BatchRelayControlHeight;
 
                         // Row 5 is the low set point row, reused here as the overrun volume. This
-                        // cast has no null check. The null-safe test further down sets the same
+                        // test is null-safe. The same test further down sets the same
                         // visibility and height again.
-                        this.lowSetPointLabel.Visible = this.lowSetPointNumericUpDown.Visible = this.lowSetPointUnitsLabel.Visible = (T9900Instrument.MissingSignalEnable)this.multipleModeOverrunEnabledComboBox.SelectedValue == T9900Instrument.MissingSignalEnable.Enabled;
-                        this.tableLayoutPanel1.RowStyles[5].Height = ((T9900Instrument.MissingSignalEnable)this.multipleModeOverrunEnabledComboBox.SelectedValue == T9900Instrument.MissingSignalEnable.Enabled) ? BatchRelayControlHeight : 0;
+                        this.lowSetPointLabel.Visible = this.lowSetPointNumericUpDown.Visible = this.lowSetPointUnitsLabel.Visible = this.IsMultipleOverRunVolumeEnabled();
+                        this.tableLayoutPanel1.RowStyles[5].Height = this.IsMultipleOverRunVolumeEnabled() ? BatchRelayControlHeight : 0;
                         this.lowSetPointUnitsLabel.Text = ((BatchInstrument)this.instrument).BatchUnits;
 
                         // Stop batch is visible when any of missing, high flow or error is
@@ -832,7 +832,7 @@ namespace TorvaRix.WindowsClient.Controls
             }
 
             bool isVisible = true;
-            if ((T9900Instrument.MissingSignalEnable)this.multipleModeOverrunEnabledComboBox.SelectedValue == T9900Instrument.MissingSignalEnable.Enabled && (T9900Instrument.MissingSignalEnable)this.multipleModeMissingEnabledComboBox.SelectedValue == T9900Instrument.MissingSignalEnable.Disabled && (T9900Instrument.MissingSignalEnable)this.multipleModeErrorEnabledComboBox.SelectedValue == T9900Instrument.MissingSignalEnable.Disabled)
+            if (this.IsMultipleOverRunVolumeEnabled() && (T9900Instrument.MissingSignalEnable)this.multipleModeMissingEnabledComboBox.SelectedValue == T9900Instrument.MissingSignalEnable.Disabled && (T9900Instrument.MissingSignalEnable)this.multipleModeErrorEnabledComboBox.SelectedValue == T9900Instrument.MissingSignalEnable.Disabled)
             {
                 isVisible = false;
             }
