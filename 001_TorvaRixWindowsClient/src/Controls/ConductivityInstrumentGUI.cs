@@ -48,6 +48,10 @@ namespace TorvaRix.WindowsClient.Controls
 
 			relaySubsystemGUI.LoadRelays(conductivityInstrument);
 
+			loop1comboBoxSource.SelectedIndexChanged -= new System.EventHandler(loopComboBoxSource_SelectedIndexChanged);
+			loop2comboBoxSource.SelectedIndexChanged -= new System.EventHandler(loopComboBoxSource_SelectedIndexChanged);
+			loop3comboBoxSource.SelectedIndexChanged -= new System.EventHandler(loopComboBoxSource_SelectedIndexChanged);
+
 			Dictionary<int, string> sources = GlobalizeLoopSources(conductivityInstrument);
 
 			loop1comboBoxSource.DisplayMember = "Value";
