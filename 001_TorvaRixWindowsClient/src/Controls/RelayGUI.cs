@@ -112,7 +112,8 @@ namespace TorvaRix.WindowsClient.Controls
 
             // This runs last so the labels and units match the instrument and the mode now
             // selected, even if no selection event fired while binding.
-            this.InitInterface();
+            this.ShowHideParameters();
+            this.SetUnitsOfMeasure();
         }
 
         /// <summary>
