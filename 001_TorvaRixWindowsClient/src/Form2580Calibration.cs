@@ -97,11 +97,15 @@ namespace TorvaRix.WindowsClient
                 float.TryParse(flowRateActualFlowTextBox.Text, out float result))
             {
                 // Stopping the reading lets the awaiting Rate branch in GoToFirstPage continue and
-                // send the entered flow; the button stays disabled if the text does not parse.
+                // send the entered flow; the button is enabled again if the text does not parse.
                 CancelReading();
                 // Disabled so that Cancel cannot set the cancel flag while the calibration result
                 // is being sent.
                 buttonCancel.Enabled = false;
+            }
+            else
+            {
+                flowRateSetFlowButton.Enabled = true;
             }
         }
 
@@ -248,10 +252,15 @@ namespace TorvaRix.WindowsClient
                     // A fresh token source is needed for each reading loop, because a source that
                     // was cancelled once stays cancelled and the loop would exit at once.
                     CreateCancelToken();
-                    // Returns only after the user presses Set Flow or Cancel; the cancel flag set
-                    // by the Cancel button decides which branch follows.
-                    await GetReading(sensor);
-                    if (cancel)
+                    // Returns after the user presses Set Flow or Cancel, or with false when the sensor
+                    // reset fails; the cancel flag set by the Cancel button decides which branch follows.
+                    var readingStarted = await GetReading(sensor);
+                    if (!readingStarted)
+                    {
+                        ToggleActivity(false);
+                        working = false;
+                    }
+                    if (cancel || !readingStarted)
                     {
                         this.DialogResult = DialogResult.Cancel;
                         Close();
@@ -318,8 +327,13 @@ namespace TorvaRix.WindowsClient
 
                     ToggleActivity(true);
                     CreateCancelToken();
-                    await GetReading(sensor);
-                    if (cancel)
+                    var zeroFlowReadingStarted = await GetReading(sensor);
+                    if (!zeroFlowReadingStarted)
+                    {
+                        ToggleActivity(false);
+                        working = false;
+                    }
+                    if (cancel || !zeroFlowReadingStarted)
                     {
                         this.DialogResult = DialogResult.Cancel;
                         Close();
