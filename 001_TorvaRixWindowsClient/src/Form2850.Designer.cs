@@ -341,6 +341,7 @@ namespace TorvaRix.WindowsClient
             // 
             this.cellConstantNumericUpDown.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.cellConstantNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.s2850BindingSource, "CellConstant", true));
+            this.cellConstantNumericUpDown.DecimalPlaces = 4;
             this.cellConstantNumericUpDown.Location = new System.Drawing.Point(123, 60);
             this.cellConstantNumericUpDown.Name = "cellConstantNumericUpDown";
             this.cellConstantNumericUpDown.Size = new System.Drawing.Size(120, 20);
