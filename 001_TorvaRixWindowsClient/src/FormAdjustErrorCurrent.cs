@@ -76,10 +76,10 @@ namespace TorvaRix.WindowsClient
                     }
                 });
             }
-            catch (Exception)
+            catch (Exception ex)
             {
 
-                throw;
+                logger.Error(ex);
             }
             finally
             {
@@ -159,6 +159,7 @@ namespace TorvaRix.WindowsClient
         }
         private async void buttonCancel_Click(object sender, EventArgs e)
         {
+            timer.Stop();
             // When the sensor is offline there is nothing to restore, so the dialog simply
             // cancels.
             if (sensorConnected)
@@ -207,6 +208,7 @@ namespace TorvaRix.WindowsClient
         }
         private async void buttonSave_Click(object sender, EventArgs e)
         {
+            timer.Stop();
             if (sensorConnected)
             {
                 LockGUI(true);
