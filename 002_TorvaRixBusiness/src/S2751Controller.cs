@@ -629,7 +629,7 @@ namespace TorvaRix.Business
 			// differences are tiny or 0, the values can be huge, infinite or NaN, but they are
 			// rejected below before anything is written.
 			float newSlope = enteredpHDifference / uncalpHDifference;
-			float newYIntercept = (enteredpH2 - newSlope * measuredpH2);
+			float newYIntercept = (enteredpH2 - newSlope * uncalibratedpH2);
 
 			// Both spans must exceed 2 pH. The negated form also rejects NaN, because a NaN
 			// comparison is false.
@@ -1084,7 +1084,7 @@ namespace TorvaRix.Business
 			float newSlope = (enteredpH2 - enteredpH1) / uncalpHDifference;
 			// This mirrors the device method, so the final intercept is anchored on the second
 			// point. The old offset is NaN because it is not computed here.
-			newYIntercept = (enteredpH2 - newSlope * measuredpH2);
+			newYIntercept = (enteredpH2 - newSlope * uncalibratedpH2);
 			return new CalibrationResult(CalibrationType.TwoPoint)
 			{
 				oldSlope = oldSlope,
