@@ -59,7 +59,10 @@ namespace TorvaRix.Communications
                     break;
             }
 
-            serialPort.DataReceived += new SerialDataReceivedEventHandler(serialPort_DataReceived);
+            if (serialPort != null)
+            {
+                serialPort.DataReceived += new SerialDataReceivedEventHandler(serialPort_DataReceived);
+            }
         }
 
         public S3LPipe()
@@ -574,6 +577,9 @@ namespace TorvaRix.Communications
                             throw new ArgumentException("No Sensor found.");
                         }
                     }
+
+                    // A sensor answered during the pass, but no checksum matched.
+                    throw new InvalidOperationException(string.Format("Could not identify the device."));
                 }
             }
             else
@@ -1210,7 +1216,7 @@ namespace TorvaRix.Communications
             byte[] x = new byte[rxBufferQ.Count];
             byte element;
 
-            while (rxBufferQ.TryDequeue(out element))
+            while (i < x.Length && rxBufferQ.TryDequeue(out element))
             {
                 x[i] = element;
                 i++;
