@@ -278,8 +278,8 @@ namespace TorvaRix.Entities
         /// </summary>
         private string CreateInvalidRangeMessage()
         {
-            float min = this.SensorMin(false);
-            float max = this.SensorMax(false);
+            float min = this.SensorMin(true);
+            float max = this.SensorMax(true);
             switch (this.PressureEngineeringUnit)
             {
                 case PressureEngineeringUnit.kPa:
