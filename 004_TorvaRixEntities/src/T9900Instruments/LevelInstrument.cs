@@ -978,6 +978,7 @@ namespace TorvaRix.Entities.T9900Instruments
             this.CustomVolume10 = 40.0f;
 
             this.VolumeUnits = VolumeUnit.Gallons;
+            this.AutoMeasure = 5;
 
             // The loop setpoints are assigned through the base-class members. Each pair is set to
             // 0 for the 4 mA end and 10 for the 20 mA end.
