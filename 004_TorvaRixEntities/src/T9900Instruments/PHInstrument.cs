@@ -489,8 +489,8 @@ namespace TorvaRix.Entities.T9900Instruments
             this.ImpedanceUpdateTime = 60;
             this.HighImpedanceWarningSetpoint = HighImpedanceWarning.Off;
 
-            // 3 lies within the accepted range of 0 to 900.
-            this.BrokenGlassImpedanceSetpoint = 3;
+            // 300 lies within the accepted range of 0 to 900.
+            this.BrokenGlassImpedanceSetpoint = 300;
         }
     }
 }
