@@ -104,17 +104,14 @@ namespace TorvaRix.Entities.T9900Relays
             get { return this.source; }
             set
             {
-                // Only the first matching branch runs, so at most one set point is adjusted per
-                // call.
-                if (value == 0 && this.LowSetPoint < this.phLow)
+                // Only the first matching branch runs. Switching to 0 clamps both set points;
+                // switching to 1 adjusts at most one set point per call.
+                if (value == 0)
                 {
                     // This runs while the old source is still in force, so the clamped value is
                     // validated against the old source's range.
-                    this.LowSetPoint = this.phLow;
-                }
-                else if (value == 0 && this.HighSetPoint > this.phHigh)
-                {
-                    this.HighSetPoint = this.phHigh;
+                    this.LowSetPoint = Math.Min(Math.Max(this.LowSetPoint, this.phLow), this.phHigh);
+                    this.HighSetPoint = Math.Min(Math.Max(this.HighSetPoint, this.phLow), this.phHigh);
                 }
                 else if (value == 1 && this.LowSetPoint < this.tempLow)
                 {
