@@ -119,10 +119,10 @@ namespace TorvaRix.WindowsClient.Controls
                 this.tableLayoutPanel1.RowStyles[this.tableLayoutPanel1.GetRow(this.polarityComboBox)].Height = 0;
             }
 
-            // InitInterface resets every label and units text to its resource value.
-            // SetUnitsOfMeasure must run after it, or the instrument-specific units would be
-            // overwritten.
-            this.InitInterface();
+            // ShowHideParameters resets every label and units text to its resource value, then
+            // sets the captions of the selected mode. SetUnitsOfMeasure must run after it, or the
+            // instrument-specific units would be overwritten.
+            this.ShowHideParameters();
 
             this.SetUnitsOfMeasure();
         }
