@@ -117,6 +117,8 @@ namespace TorvaRix.Tests
             Assert.Equal(string.Empty, controller.Save_pH1stPointCalibration(S2750SensorType.pH, ph + 0.5f, ph));
             Assert.Equal(ph + 0.5f, reading(0), 3);
             Assert.Equal(string.Empty, controller.Save_pH2ndPointCalibration(S2750SensorType.pH, 4f, 4.1f, 10f, 9.8f));
+            // The line through the two readings and the values entered for them, applied to the reading.
+            Assert.Equal(4f + (ph + 0.5f - 4.1f) * 6f / 5.7f, reading(0), 3);
             Assert.Equal(string.Empty, controller.Save_TemperatureCalibration(S2750SensorType.pH, temperature + 0.2f, temperature));
             Assert.Equal(temperature + 0.2f, reading(2), 3);
 

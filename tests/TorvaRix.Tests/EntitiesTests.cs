@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using TorvaRix.Entities;
+using TorvaRix.Entities.T9900Instruments;
 using TorvaRix.Entities.Utilities;
 using Xunit;
 
@@ -53,6 +54,25 @@ namespace TorvaRix.Tests
             Assert.Equal(0.70307f / 2f, 1f.PSIInMeters(2f), 4);
             Assert.Equal(212f, 100f.CelsiusToFahrenheit(), 3);
             Assert.Equal(-40f, (-40f).FahrenheitToCelsius(), 3);
+        }
+
+        [Fact]
+        public void PressureRangeMessageIsInTheChosenUnit()
+        {
+            var sensor = new S2450 { PressureEngineeringUnit = PressureEngineeringUnit.kPa };
+            var refused = Assert.Throws<ArgumentException>(() => sensor.SetPoint20mA = 100f);
+            Assert.Contains(string.Format("{0}kPa & {1}kPa", (-1.5f).PSItoKPA(), 10f.PSItoKPA()), refused.Message);
+        }
+
+        [Fact]
+        public void PhRelaySwitchedToPhHoldsBothSetPointsInThePhRange()
+        {
+            var relay = new PHInstrument().Relay1;
+            relay.Source = 1;
+            relay.HighSetPoint = 300;
+            relay.LowSetPoint = 100;
+            relay.Source = 0;
+            Assert.True(relay.LowSetPoint <= relay.HighSetPoint && relay.HighSetPoint <= 15);
         }
 
         [Fact]

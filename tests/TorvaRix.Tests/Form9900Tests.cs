@@ -60,6 +60,8 @@ namespace TorvaRix.Tests
                 var relay = Relay(control, "relaySubsystemGUI", 2);
                 Set(relay, "modeComboBox", 2);
                 Set(relay, "hysteresisNumericUpDown", 1.5m);
+                Set(Relay(control, "relaySubsystemGUI", 3), "modeComboBox", (int)Entities.T9900Relays.Relay.RelayMode1.PWM);
+                var caption = Find(Relay(control, "relaySubsystemGUI", 3), "lowSetPointLabel").Text;
                 var written = AllValues(control.SaveInstrument());
 
                 screen.Write();
@@ -72,6 +74,7 @@ namespace TorvaRix.Tests
                 Assert.Equal("69900000123", read.Controls.Find("InfoSerialNumberTextBox", true).Single().Text);
                 Assert.Contains("CustomLevel5=2.25", written);
                 Assert.Contains("Hysteresis=1.5", written);
+                Assert.Equal(caption, Find(Relay(read, "relaySubsystemGUI", 3), "lowSetPointLabel").Text);
             }
         }
 
