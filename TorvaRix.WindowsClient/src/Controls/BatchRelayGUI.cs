@@ -831,13 +831,13 @@ namespace TorvaRix.WindowsClient.Controls
                 return;
             }
 
-            bool isVisible = true;
+            bool isEnabled = true;
             if (this.IsMultipleOverRunVolumeEnabled() && (T9900Instrument.MissingSignalEnable)this.multipleModeMissingEnabledComboBox.SelectedValue == T9900Instrument.MissingSignalEnable.Disabled && (T9900Instrument.MissingSignalEnable)this.multipleModeErrorEnabledComboBox.SelectedValue == T9900Instrument.MissingSignalEnable.Disabled)
             {
-                isVisible = false;
+                isEnabled = false;
             }
 
-            this.multipleModeStopBatchEnableComboBox.Enabled = isVisible;
+            this.multipleModeStopBatchEnableComboBox.Enabled = isEnabled;
         }
 
         /// <summary>
