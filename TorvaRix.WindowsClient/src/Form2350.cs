@@ -68,12 +68,12 @@ namespace TorvaRix.WindowsClient
 
         void WireLogger()
         {
-            s2350Logger1.CurrentSensorEvent += new BaseSensorLogger<S2350>.SensorEvent(advancedSensorLogger1_CurrentSensorEvent);
+            s2350Logger1.CurrentSensorEvent += new BaseSensorLogger<S2350>.SensorEvent(sensorLogger_CurrentSensorEvent);
         }
 
-        void advancedSensorLogger1_CurrentSensorEvent(object sender, SensorEventArgs sea)
+        void sensorLogger_CurrentSensorEvent(object sender, SensorEventArgs sea)
         {
-            logger.Trace("advancedSensorLogger1_CurrentSensorEvent: {0}", sea.LoggingActive);
+            logger.Trace("sensorLogger_CurrentSensorEvent: {0}", sea.LoggingActive);
 
             // Subscribers are notified before the flag changes.
             if (sea.LoggingActive)

@@ -69,10 +69,10 @@ namespace TorvaRix.WindowsClient
         {
             // Logger events drive the working flag that blocks closing.
             this.s2450Logger1.CurrentSensorEvent +=
-                new BaseSensorLogger<S2450>.SensorEvent(this.advancedSensorLogger1_CurrentSensorEvent);
+                new BaseSensorLogger<S2450>.SensorEvent(this.sensorLogger_CurrentSensorEvent);
         }
 
-        private void advancedSensorLogger1_CurrentSensorEvent(object sender, SensorEventArgs sea)
+        private void sensorLogger_CurrentSensorEvent(object sender, SensorEventArgs sea)
         {
             logger.Trace("sensorLogger1_UserLoggingActive: {0}", sea.LoggingActive);
 

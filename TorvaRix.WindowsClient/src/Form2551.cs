@@ -80,14 +80,14 @@ namespace TorvaRix.WindowsClient
         {
             // The logger reports when logging starts and stops. The form mirrors that in its own
             // field and re-raises it to listeners.
-            this.s255XLogger1.CurrentSensorEvent += new BaseSensorLogger<TorvaRix.Entities.S2551>.SensorEvent(this.advancedSensorLogger1_CurrentSensorEvent);
+            this.s255XLogger1.CurrentSensorEvent += new BaseSensorLogger<TorvaRix.Entities.S2551>.SensorEvent(this.sensorLogger_CurrentSensorEvent);
         }
 
         /// <summary>
         /// The working field is what FormClosing checks, so it must follow every start and stop
         /// event the logger reports.
         /// </summary>
-        private void advancedSensorLogger1_CurrentSensorEvent(object sender, SensorEventArgs sea)
+        private void sensorLogger_CurrentSensorEvent(object sender, SensorEventArgs sea)
         {
             logger.Trace("sensorLogger1_UserLoggingActive: {0}", sea.LoggingActive);
 

@@ -417,7 +417,7 @@ namespace TorvaRix.WindowsClient
         {
             // Monitor logging start and stop arrive through this event and are reported to the
             // host as Working.
-            s2580Logger1.CurrentSensorEvent += this.advancedSensorLogger1_CurrentSensorEvent;
+            s2580Logger1.CurrentSensorEvent += this.sensorLogger_CurrentSensorEvent;
         }
         
         private void SetInitialBuletoothData(S2580 sensor)
@@ -496,7 +496,7 @@ namespace TorvaRix.WindowsClient
 
         }
 
-        private void advancedSensorLogger1_CurrentSensorEvent(object sender, SensorEventArgs sea)
+        private void sensorLogger_CurrentSensorEvent(object sender, SensorEventArgs sea)
         {
             logger.Trace("sensorLogger1_UserLoggingActive: {0}", sea.LoggingActive);
             // Working is raised on every change, with the flag matching the logger state. The

@@ -370,14 +370,14 @@ namespace TorvaRix.WindowsClient
 
         private void WireLogger()
         {
-            this.s2610Logger1.CurrentSensorEvent += new BaseSensorLogger<Entities.S2610>.SensorEvent(this.advancedSensorLogger1_CurrentSensorEvent);
+            this.s2610Logger1.CurrentSensorEvent += new BaseSensorLogger<Entities.S2610>.SensorEvent(this.sensorLogger_CurrentSensorEvent);
         }
 
         /// <summary>
         /// Passes the logger's activity state on to Working subscribers and keeps a matching copy
         /// in the working field.
         /// </summary>
-        private void advancedSensorLogger1_CurrentSensorEvent(object sender, SensorEventArgs sea)
+        private void sensorLogger_CurrentSensorEvent(object sender, SensorEventArgs sea)
         {
             logger.Trace("sensorLogger1_UserLoggingActive: {0}", sea.LoggingActive);
 

@@ -146,10 +146,10 @@ namespace TorvaRix.WindowsClient
 
     private void WireLogger()
     {
-        s2750Logger1.CurrentSensorEvent += new BaseSensorLogger<S2750>.SensorEvent(advancedSensorLogger1_CurrentSensorEvent);
+        s2750Logger1.CurrentSensorEvent += new BaseSensorLogger<S2750>.SensorEvent(sensorLogger_CurrentSensorEvent);
     }
 
-    private void advancedSensorLogger1_CurrentSensorEvent(object sender, SensorEventArgs sea)
+    private void sensorLogger_CurrentSensorEvent(object sender, SensorEventArgs sea)
     {
         logger.Trace("sensorLogger1_UserLoggingActive: {0}", sea.LoggingActive);
         // The Working event and the working flag always move together, so the host and FormClosing
