@@ -664,11 +664,8 @@ namespace TorvaRix.WindowsClient.Controls
                         this.multipleModeErrorEnabledComboBox.Visible = true;
                         this.tableLayoutPanel1.RowStyles[this.tableLayoutPanel1.GetRow(this.multipleModeErrorEnabledComboBox)].Height = BatchRelayControlHeight;
 
-                        // Row 5 is the low set point row, reused here as the overrun volume. This
-                        // test is null-safe. The same test further down sets the same
-                        // visibility and height again.
-                        this.lowSetPointLabel.Visible = this.lowSetPointNumericUpDown.Visible = this.lowSetPointUnitsLabel.Visible = this.IsMultipleOverRunVolumeEnabled();
-                        this.tableLayoutPanel1.RowStyles[5].Height = this.IsMultipleOverRunVolumeEnabled() ? BatchRelayControlHeight : 0;
+                        // Row 5 is the low set point row, reused here as the overrun volume. Its
+                        // visibility and height are set further down.
                         this.lowSetPointUnitsLabel.Text = ((BatchInstrument)this.instrument).BatchUnits;
 
                         // Stop batch is visible when any of missing, high flow or error is
