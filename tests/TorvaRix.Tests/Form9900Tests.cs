@@ -111,6 +111,31 @@ namespace TorvaRix.Tests
         }
 
         /// <summary>
+        /// An advanced Batch whose loop follows the flow rate shows its set points when read back;
+        /// a cleared units box is taken, and going back to Simple puts the loop source back.
+        /// </summary>
+        [Fact]
+        public void BatchLoopSetPointsAndUnitsFollowTheUser()
+        {
+            using (var screen = Start(out var dialogs))
+            {
+                var control = Choose(screen, T9900Instrument.MSInstrumentType.Batch);
+                Set(control, "batchModeComboBox", T9900Instrument.BatchMode.Advanced);
+                Set(control, "loopSourceComboBox", T9900Instrument.LoopSource.FlowRateOnly);
+                screen.Write();
+                Choose(screen, T9900Instrument.MSInstrumentType.Level);
+                screen.Read();
+
+                var read = Current(screen);
+                Assert.Equal(40f, ((TableLayoutPanel)Find(read, "loopTableLayoutPanel")).RowStyles[4].Height);
+                Set(read, "batchUnitsTextBox", string.Empty);
+                Set(read, "batchModeComboBox", T9900Instrument.BatchMode.Simple);
+                Assert.Equal(string.Empty, Find(read, "batch1VolumeUnitsLabel").Text);
+                Assert.Equal(T9900Instrument.LoopSource.BatchCompletion, ((BatchInstrument)read.SaveInstrument()).LoopSource);
+            }
+        }
+
+        /// <summary>
         /// Save validates first: two Two Stage relays are refused with the instrument's message
         /// and no file; with a Bypass relay the file is saved and Open brings the Batch screen
         /// back with its relays.

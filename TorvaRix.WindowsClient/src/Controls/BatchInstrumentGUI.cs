@@ -394,9 +394,8 @@ namespace TorvaRix.WindowsClient.Controls
         /// <param name="labelText"></param>
         private void RefreshBatchUnitLabels(string labelText)
         {
-            // Empty text also throws, so this method fails whenever the batch units box is left
-            // empty.
-            if (string.IsNullOrEmpty(labelText))
+            // Empty text, from a cleared batch units box, empties the labels.
+            if (labelText == null)
             {
                 throw new ArgumentNullException(nameof(labelText));
             }
@@ -416,9 +415,8 @@ namespace TorvaRix.WindowsClient.Controls
 
         private void RefreshSetPointUnitLabels(string labelText)
         {
-            // Empty text also throws, so this method fails whenever the flow units box is left
-            // empty.
-            if (string.IsNullOrEmpty(labelText))
+            // Empty text, from a cleared flow units box, empties the labels.
+            if (labelText == null)
             {
                 throw new ArgumentNullException(nameof(labelText));
             }
@@ -544,12 +542,12 @@ namespace TorvaRix.WindowsClient.Controls
             // Loop row 1 is zeroed here, but ToggleLoopParameterVisibility sets it back to 40
             // whenever a loop source is selected.
             loopTableLayoutPanel.RowStyles[1].Height = 0;
-            ToggleLoopParameterVisibility();
-            loopTableLayoutPanel.RowStyles[3].Height = 40f;
-            // Rows 4 and 5 (set points) are zeroed after the toggle, so they start collapsed even
-            // if the toggle had shown them.
+            // Rows 4 and 5 (set points) start collapsed; the toggle shows them for an advanced
+            // instrument whose loop source is the flow rate.
             loopTableLayoutPanel.RowStyles[4].Height = 0;
             loopTableLayoutPanel.RowStyles[5].Height = 0;
+            ToggleLoopParameterVisibility();
+            loopTableLayoutPanel.RowStyles[3].Height = 40f;
             loopTableLayoutPanel.RowStyles[6].Height = 40f;
             loopTableLayoutPanel.RowStyles[7].Height = 40f;
 
@@ -593,9 +591,9 @@ namespace TorvaRix.WindowsClient.Controls
 
             if (batchInstrument != null)
             {
-                // LoopSource is set to its zero value when the bound instrument reads Simple.
+                // LoopSource is set to its zero value when the user switches to Simple.
                 // EndEdit and ResetBindings(false) then push that value back to the controls.
-                if (batchInstrument.BatchMode == T9900Instrument.BatchMode.Simple)
+                if (!isAdvanced)
                 {
                     batchInstrument.LoopSource = 0;
                 }
