@@ -103,10 +103,8 @@ namespace TorvaRix.WindowsClient
             using (SensorProxy proxy = new SensorProxy())
             {
                 // Proxy read happens on the calling thread; the binding source is only touched on
-                // the UI thread, and only when the call came from another thread.
+                // the UI thread.
                 var s2450 = proxy.Read((S2450)this.s2450BindingSource.Current);
-                // When InvokeRequired is false the read result is dropped and the bound data is
-                // left unchanged.
                 if (this.InvokeRequired)
                 {
                     this.BeginInvoke((Action)(() =>
@@ -114,6 +112,11 @@ namespace TorvaRix.WindowsClient
                         this.s2450BindingSource.DataSource = s2450;
                         this.s2450BindingSource.ResetBindings(false);
                     }));
+                }
+                else
+                {
+                    this.s2450BindingSource.DataSource = s2450;
+                    this.s2450BindingSource.ResetBindings(false);
                 }
             }
         }

@@ -215,6 +215,11 @@ namespace TorvaRix.WindowsClient
                         this.s2551BindingSource.ResetBindings(false);
                     }));
                 }
+                else
+                {
+                    this.s2551BindingSource.DataSource = s2551;
+                    this.s2551BindingSource.ResetBindings(false);
+                }
             }
         }
 

@@ -138,6 +138,12 @@ namespace TorvaRix.WindowsClient
                         ShowHideTemperatureUnits(sensorRead);
                     });
                 }
+                else
+                {
+                    s2580BindingSource.DataSource = sensorRead;
+                    s2580BindingSource.ResetBindings(false);
+                    ShowHideTemperatureUnits(sensorRead);
+                }
             }
         }
 

@@ -29,9 +29,9 @@ namespace TorvaRix.WindowsClient
         public event EventHandler Working;
 
         /// <summary>
-        /// The current object is passed as the request. The reply replaces the bound object only
-        /// when this is called off the UI thread. The swap is queued with BeginInvoke because the
-        /// binding source must be touched on the UI thread.
+        /// The current object is passed as the request. The reply replaces the bound object; off
+        /// the UI thread the swap is queued with BeginInvoke because the binding source must be
+        /// touched on the UI thread.
         /// </summary>
         public void Read()
         {
@@ -48,6 +48,11 @@ namespace TorvaRix.WindowsClient
                             this.s2610BindingSource.DataSource = s2610;
                             this.s2610BindingSource.ResetBindings(false);
                         }));
+                }
+                else
+                {
+                    this.s2610BindingSource.DataSource = s2610;
+                    this.s2610BindingSource.ResetBindings(false);
                 }
             }
         }

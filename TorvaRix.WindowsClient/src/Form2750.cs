@@ -50,8 +50,7 @@ namespace TorvaRix.WindowsClient
             var current = (S2750)s2750BindingSource.Current;
             var read = proxy.Read<S2750>(current);
 
-            // Only when the call arrives off the UI thread is the bound data replaced; on the UI
-            // thread the device is still read but the result is dropped.
+            // Off the UI thread the bound data is replaced through BeginInvoke, on it directly.
             if (this.InvokeRequired)
             {
                 this.BeginInvoke(new Action(
@@ -62,6 +61,11 @@ namespace TorvaRix.WindowsClient
                     }
                 ));
                     
+            }
+            else
+            {
+                this.s2750BindingSource.DataSource = read;
+                this.s2750BindingSource.ResetBindings(false);
             }
         }
     }

@@ -162,6 +162,11 @@ namespace TorvaRix.Tests
 
                 Assert.Equal("63210000572", s.Find("serialNumberTextBox").Text);
                 Assert.Equal(500m, s.Value("setPoint20mANumericUpDown"));
+                // A Read made on the UI thread shows what it read too.
+                s.Menu("Sensor", "Reset to Defaults");
+                s.Set("sensorTypeComboBox", S2750SensorType.ORP);
+                ((Form2750)s.Screen).Read();
+                Assert.Equal(500m, s.Value("setPoint20mANumericUpDown"));
                 // The reset screen is pH; opening the ORP file switches type and keeps 500 mV.
                 SaveResetOpen(s, "setPoint20mANumericUpDown");
                 Assert.Equal(S2750SensorType.ORP, ((ComboBox)s.Find("sensorTypeComboBox")).SelectedValue);
