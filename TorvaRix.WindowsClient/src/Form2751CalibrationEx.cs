@@ -183,82 +183,94 @@ namespace TorvaRix.WindowsClient
         {
             bool result = await Task<bool>.Run(() =>
             {
-                using (S2751Controller controller = new S2751Controller())
+                try
                 {
-                    //before we start let reset the sensor
-                    string resetSenorResult = controller.ResetSensorForLogging(sensorType);
-
-                    // A non-empty string from the reset is an error text. The form shows it,
-                    // closes, and reports false without polling.
-                    if (!string.IsNullOrWhiteSpace(resetSenorResult))
+                    using (S2751Controller controller = new S2751Controller())
                     {
-                        MessageBox.Show(resetSenorResult);
-                        this.SafeClose();
-                        return false;
-                    }
+                        //before we start let reset the sensor
+                        string resetSenorResult = controller.ResetSensorForLogging(sensorType);
 
-                    // Cancellation is checked only between polls, so a cancel takes effect after
-                    // the current Log call and sleep finish.
-                    while (!cancellationTokenSource.IsCancellationRequested)
-                    {
-                        Entities.LogMessage r = ((SlaveController<S2751>)controller).Log(new S2751 { SensorType = sensorType }, LogChannel.Primary);
-
-                        // Invoke runs the update on the UI thread and blocks this worker until it
-                        // completes.
-                        this.Invoke((Action)delegate
+                        // A non-empty string from the reset is an error text. The form shows it,
+                        // closes, and reports false without polling.
+                        if (!string.IsNullOrWhiteSpace(resetSenorResult))
                         {
-                            // LogValue must hold at least four comma-separated fields; fewer
-                            // throws IndexOutOfRangeException inside the Invoke. float.Parse uses
-                            // the current culture, so the field text must match its decimal
-                            // separator.
-                            var splitMessage = r.LogValue.Split(new char[] { ',' });
+                            MessageBox.Show(resetSenorResult);
+                            this.SafeClose();
+                            return false;
+                        }
 
-                            // For example, "7.01,a,25.3,b" is shown as "7.01 a 25.3 b".
-                            var message = string.Format("{0} {1} {2} {3}", splitMessage[0], splitMessage[1], splitMessage[2], splitMessage[3]);
-                            
-                            logger.Debug("Message: {0}", message);
+                        // Cancellation is checked only between polls, so a cancel takes effect after
+                        // the current Log call and sleep finish.
+                        while (!cancellationTokenSource.IsCancellationRequested)
+                        {
+                            Entities.LogMessage r = ((SlaveController<S2751>)controller).Log(new S2751 { SensorType = sensorType }, LogChannel.Primary);
 
-                            switch (tab)
+                            // Invoke runs the update on the UI thread and blocks this worker until it
+                            // completes.
+                            this.Invoke((Action)delegate
                             {
-                                case customTabControlOuterContainerPages.pH:
-                                    if (pointReading == 1)
-                                    {
-                                        this.ph_FirstPointTextBox.Text = message;
-                                        this.pH1stPointReadings.Add(float.Parse(splitMessage[0]));
-                                    }
-                                    else if (pointReading == 2)
-                                    {
-                                        this.ph_SecondPointTextBox.Text = message;
-                                    }
+                                // LogValue must hold at least four comma-separated fields; fewer
+                                // throws IndexOutOfRangeException inside the Invoke. float.Parse uses
+                                // the current culture, so the field text must match its decimal
+                                // separator.
+                                var splitMessage = r.LogValue.Split(new char[] { ',' });
 
-                                    this.pH2ndPointReadings.Add(float.Parse(splitMessage[0]));
-                                    //first of the 4 parameters
-                                    break;
-                                case customTabControlOuterContainerPages.pH_Temperature:
-                                    // Temperature comes from the third field, not the first.
-                                    this.ph_TempTextBox.Text = splitMessage[2];
-                                    this.pHTemperatureReadings.Add(float.Parse(splitMessage[2]));
-                                    //third of the 4 parameters
-                                    break;
-                                case customTabControlOuterContainerPages.ORP:
-                                    if (pointReading == 1)
-                                    {
-                                        this.ORP_FirstPointTextBox.Text = splitMessage[0];
-                                        this.ORP1stPointReadings.Add(float.Parse(splitMessage[0]));
-                                    }
-                                    else if (pointReading == 2)
-                                    {
-                                        this.ORP_SecondPointTextBox.Text = splitMessage[0];
-                                        this.ORP2ndPointReadings.Add(float.Parse(splitMessage[0]));
-                                    }
-                                    break;
-                            }
+                                // For example, "7.01,a,25.3,b" is shown as "7.01 a 25.3 b".
+                                var message = string.Format("{0} {1} {2} {3}", splitMessage[0], splitMessage[1], splitMessage[2], splitMessage[3]);
+                                
+                                logger.Debug("Message: {0}", message);
 
-                        });
-                        // At 500 ms per cycle, about two readings a second are added, plus the
-                        // time of each Log call.
-                        Thread.Sleep(500);
+                                switch (tab)
+                                {
+                                    case customTabControlOuterContainerPages.pH:
+                                        if (pointReading == 1)
+                                        {
+                                            this.ph_FirstPointTextBox.Text = message;
+                                            this.pH1stPointReadings.Add(float.Parse(splitMessage[0]));
+                                        }
+                                        else if (pointReading == 2)
+                                        {
+                                            this.ph_SecondPointTextBox.Text = message;
+                                            this.pH2ndPointReadings.Add(float.Parse(splitMessage[0]));
+                                        }
+
+                                        //first of the 4 parameters
+                                        break;
+                                    case customTabControlOuterContainerPages.pH_Temperature:
+                                        // Temperature comes from the third field, not the first.
+                                        this.ph_TempTextBox.Text = splitMessage[2];
+                                        this.pHTemperatureReadings.Add(float.Parse(splitMessage[2]));
+                                        //third of the 4 parameters
+                                        break;
+                                    case customTabControlOuterContainerPages.ORP:
+                                        if (pointReading == 1)
+                                        {
+                                            this.ORP_FirstPointTextBox.Text = splitMessage[0];
+                                            this.ORP1stPointReadings.Add(float.Parse(splitMessage[0]));
+                                        }
+                                        else if (pointReading == 2)
+                                        {
+                                            this.ORP_SecondPointTextBox.Text = splitMessage[0];
+                                            this.ORP2ndPointReadings.Add(float.Parse(splitMessage[0]));
+                                        }
+                                        break;
+                                }
+
+                            });
+                            // At 500 ms per cycle, about two readings a second are added, plus the
+                            // time of each Log call.
+                            Thread.Sleep(500);
+                        }
                     }
+                }
+                // A failed poll (no reply, or a reply the form cannot read) is shown and closes
+                // the form, as a failed reset does; after a cancel the form is already going.
+                catch (Exception ex) when (!cancellationTokenSource.IsCancellationRequested)
+                {
+                    logger.Error(ex);
+                    MessageBox.Show(ex.Message);
+                    this.SafeClose();
+                    return false;
                 }
                 return true;
             });

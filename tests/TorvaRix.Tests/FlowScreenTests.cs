@@ -360,6 +360,24 @@ namespace TorvaRix.Tests
             }
         }
 
+        /// <summary>
+        /// A probe that stops giving a reading is told, and the calibration closes.
+        /// </summary>
+        [Fact]
+        public void Form2751CalibrationExLostReadingIsTold()
+        {
+            using (var user = new User())
+            using (var main = Start("2751", user))
+            {
+                Probe("6.95");
+                user.At<Form2751CalibrationEx>(f => Find(f, "ph_FirstPointTextBox").Text != string.Empty, f => Input("U="));
+                Menu(main, "2751 Calibration", "pH Sensor", "pH");
+
+                Assert.Single(user.Messages);
+                Assert.Empty(Application.OpenForms.OfType<Form2751CalibrationEx>());
+            }
+        }
+
         [Theory]
         [InlineData("2751", "pH Sensor", "pHReset", "buttonResetpHCalibration", "A1042")]
         [InlineData("2751", "pH Sensor", "pH_TempReset", "buttonResetTemperatureCalibration", "A1041")]
