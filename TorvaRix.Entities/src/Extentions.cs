@@ -1142,7 +1142,7 @@ namespace TorvaRix.Entities
                     factor = 0.000264172F;
                     break;
                 case S258xTotalizerUnit.MillionsOfLiters:
-                    factor = 1000F;
+                    factor = 0.001F;
                     break;
                 default:
                     throw new NotSupportedException(nameof(flowUnitTo));
@@ -1197,7 +1197,7 @@ namespace TorvaRix.Entities
                     factor = 3785.4119F;
                     break;
                 case S258xTotalizerUnit.MillionsOfLiters:
-                    factor = 0.001F;
+                    factor = 1000F;
                     break;
                 default:
                     throw new NotSupportedException(nameof(totalizerUnitFrom));

@@ -40,6 +40,8 @@ namespace TorvaRix.Tests
             Assert.Equal(0.0025f, 2.5f.MeasurementToCubicMetersPerSecond(S2591FlowUnits.L_s), 6);
             Assert.Equal(264.17206f, 1f.CubicMetersToMeasurementTotalizerVolume(S258xTotalizerUnit.gal), 3);
             Assert.Equal(2f, 2000f.MeasurementToCubicMetersTotalizerVolume(S258xTotalizerUnit.L), 4);
+            Assert.Equal(2.5f, 2500f.CubicMetersToMeasurementTotalizerVolume(S258xTotalizerUnit.MillionsOfLiters), 4);
+            Assert.Equal(2500f, 2.5f.MeasurementToCubicMetersTotalizerVolume(S258xTotalizerUnit.MillionsOfLiters), 1);
         }
 
         [Fact]
