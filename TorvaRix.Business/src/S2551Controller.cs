@@ -154,10 +154,10 @@ namespace TorvaRix.Business
             float setpoint4ma = S2551.ConvertUserSeletedUnitMeasurementToBaseSensorUnitMesurement(item.SetPoint4mA, item);
             float setpoint20ma = S2551.ConvertUserSeletedUnitMeasurementToBaseSensorUnitMesurement(item.SetPoint20mA, item);
 
-            // The smaller setpoint is the base, so the cutoff stays correct when the 4 mA setpoint
-            // is above the 20 mA one. For example, setpoints of 10 and 50 with LowFlowCutoff 20
-            // give 0.2 * 10 = 2.
-            float lowFlowCutoff = Math.Min(setpoint4ma, setpoint20ma);
+            // The larger setpoint (full scale) is the base, so the cutoff stays correct when the
+            // 4 mA setpoint is above the 20 mA one. For example, setpoints of 10 and 50 with
+            // LowFlowCutoff 20 give 0.2 * 50 = 10.
+            float lowFlowCutoff = Math.Max(setpoint4ma, setpoint20ma);
             float writevalue = (item.LowFlowCutoff / 100F) * lowFlowCutoff;
             // A negative result, from a negative setpoint or percentage, is clamped to 0 before it
             // is written.

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -69,6 +70,7 @@ namespace TorvaRix.Tests
                 { "pipeIdUnitsComboBox", S255XPipeIdUnit.Inch }, { "kFactorUnitsComboBox", S255XKFactorUnits.PulsesGallon },
                 { "averageingComboBox", S255XAverageing.three }, { "sensitivityComboBox", S255XSensitivity.Ten },
                 { "noiseFreqComboBox", NoiseFreq.Hz50 }, { "pipeIdNumericUpDown", 3m }, { "kFactorNumericUpDown", 55m },
+                { "numericUpDownLowFlowCutoff", 10m },
             };
             using (var s = new Session("2551", "2551 Sensor"))
             {
@@ -78,6 +80,8 @@ namespace TorvaRix.Tests
                 }
 
                 s.Run("Write");
+                // The cut-off is 10 % of the full-scale (20 mA) loop point.
+                Assert.Equal(0.1f * float.Parse(Memory()["P9"], CultureInfo.InvariantCulture), float.Parse(Memory()["P10"], CultureInfo.InvariantCulture), 6);
                 s.Menu("Sensor", "Reset to Defaults");
                 s.Run("Read");
 
