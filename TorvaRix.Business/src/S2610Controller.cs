@@ -739,8 +739,7 @@ namespace TorvaRix.Business
                 }
                 else
                 {
-                    // A reply whose check characters do not match returns a default S2610SatResult
-                    // instead of retrying.
+                    // A reply whose check characters do not match is not a reading.
                     if (RXIntegrity(resultPpm) == true)
                     {
                         var ppm = float.Parse(ParseS3LMessageForRXResult(resultPpm));
@@ -750,7 +749,7 @@ namespace TorvaRix.Business
                         var temp = float.Parse(ParseS3LMessageForRXResult(resultTemp));
                         return new S2610SatResult { PPM100Percent = ppm, Temp100Percent = temp };
                     }
-                    return new S2610SatResult();
+                    throw new ArgumentException("Could not read sensor");
                 }
 
             }
@@ -791,7 +790,7 @@ namespace TorvaRix.Business
                         var temp = float.Parse(ParseS3LMessageForRXResult(resultTemp));
                         return new S2610SatResult { PPM100Percent = ppm, Temp100Percent = temp };
                     }
-                    return new S2610SatResult();
+                    throw new ArgumentException("Could not read sensor");
                 }
                 
             }
@@ -799,7 +798,7 @@ namespace TorvaRix.Business
         }
 
         /// <summary>
-        /// None of the OK results are checked, and the method always returns an empty string. 57344
+        /// Every write is sent; an empty string means each was answered OK, else "Failed". 57344
         /// opens the sequence and 57345 then 57346 close it.
         /// </summary>
         public string Write100Sat(S2610SatResult s2610100SatResult)
@@ -809,19 +808,19 @@ namespace TorvaRix.Business
                 throw new ArgumentNullException();
             }
 
-            WriteCalibrationCommand($"$=Aw9305,{57344},");
+            var written = WriteCalibrationCommand($"$=Aw9305,{57344},");
 
-            WriteCalibrationCommand($"$=Aw122,{calBarometric},"); //calibration for 100% Barometric Pressure:
-            WriteCalibrationCommand($"$=Aw128,{s2610100SatResult.Temp100Percent},");
+            written &= WriteCalibrationCommand($"$=Aw122,{calBarometric},"); //calibration for 100% Barometric Pressure:
+            written &= WriteCalibrationCommand($"$=Aw128,{s2610100SatResult.Temp100Percent},");
 
-            WriteCalibrationCommand($"$=Aw130,{calSalinity},"); //calibration for 0% Salinity
-            WriteCalibrationCommand($"$=Aw132,{calBarometric},"); //calibration for 0% Barometric Pressure
-            WriteCalibrationCommand($"$=Aw126,{s2610100SatResult.PPM100Percent},"); //calibration for 100% DO
+            written &= WriteCalibrationCommand($"$=Aw130,{calSalinity},"); //calibration for 0% Salinity
+            written &= WriteCalibrationCommand($"$=Aw132,{calBarometric},"); //calibration for 0% Barometric Pressure
+            written &= WriteCalibrationCommand($"$=Aw126,{s2610100SatResult.PPM100Percent},"); //calibration for 100% DO
 
-            WriteCalibrationCommand($"$=Aw9305,{57345},");//calibration to COMPLETED
-            WriteCalibrationCommand($"$=Aw9305,{57346},");//calibration to COMPLETED
+            written &= WriteCalibrationCommand($"$=Aw9305,{57345},");//calibration to COMPLETED
+            written &= WriteCalibrationCommand($"$=Aw9305,{57346},");//calibration to COMPLETED
 
-            return string.Empty;
+            return written ? string.Empty : "Failed";
         }
 
         /// <summary>

@@ -80,8 +80,15 @@ namespace TorvaRix.WindowsClient
 
         private void write100Button_Click(object sender, EventArgs e)
         {
-            if (RunStep(() => controller.Write100Sat(result100)))
+            string result = null;
+            if (RunStep(() => result = controller.Write100Sat(result100)))
             {
+                if (!string.IsNullOrEmpty(result))
+                {
+                    statusLabel.Text = string.Format("100 % calibration: {0}", result);
+                    return;
+                }
+
                 statusLabel.Text = "100 % calibration written; place the sensor in the 0 % solution.";
                 start0Button.Enabled = true;
             }
